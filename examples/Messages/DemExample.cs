@@ -1,0 +1,8 @@
+namespace Examples;
+
+internal static class DemExample
+{
+    public static void Run()
+    {
+    }
+}

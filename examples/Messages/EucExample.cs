@@ -1,0 +1,8 @@
+namespace Examples;
+
+internal static class EucExample
+{
+    public static void Run()
+    {
+    }
+}

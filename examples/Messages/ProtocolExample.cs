@@ -1,0 +1,8 @@
+namespace Examples;
+
+internal static class ProtocolExample
+{
+    public static void Run()
+    {
+    }
+}
