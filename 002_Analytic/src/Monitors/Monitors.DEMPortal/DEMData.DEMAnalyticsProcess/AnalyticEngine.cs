@@ -9,6 +9,7 @@ using BelneVan.Adem.Agents.SelfServe;
 using BelneVan.Adem.Agents.SelfServe.Analysers;
 using BelneVan.Adem.Agents.SelfServe.Analytics;
 using BelneVan.Adem.Agents.SelfServe.Analytics.IncidentBuilder;
+using BelneVan.Adem.Agents.SelfServe.Contracts;
 using BelneVan.Adem.Agents.SelfServe.Models;
 using BelneVan.Euc.Adem;
 
@@ -53,6 +54,7 @@ internal sealed class AnalyticEngine
 
         Agent.ConfigurationReceived += OnConfigurationReceived;
         Agent.AnalyticSampleReceived += OnAnalyticSampleReceived;
+        Agent.NotificationRequestReceived += OnNotificationRequestReceived;
         Agent.ShutDownRequestReceived += OnShutDownRequestReceived;
         Agent.AnalyticsDataRequestReceived += OnAnalyticsDataRequestReceived;
         
@@ -217,6 +219,14 @@ internal sealed class AnalyticEngine
         {
             Logger.LogError(ex, "{name} failed to process sample: {sample}.", Name, sample);
         }
+    }
+
+    private void OnNotificationRequestReceived(object? sender, NotificationRequestReceivedEventArgs args)
+    {
+        Logger.LogInformation("{name} processing notification request.", Name);
+
+        var lastUpdateTimes = notificationTimeSet?.LastUpdateTimes ?? new Dictionary<AnalyticNotificationType, DateTime>();
+        Agent.ReplyNotificationRequest(new NotificationResponse { LastNotificationTimes = new(lastUpdateTimes) });
     }
 
     private async void OnShutDownRequestReceived(object? send, ShutDownRequestReceivedEventArgs args)
