@@ -398,7 +398,7 @@ public sealed partial class Poll : pb::IMessage<Poll>
 
   /// <summary>Field number for the "operating_system" field.</summary>
   public const int OperatingSystemFieldNumber = 28;
-  private global::BelneVan.Dem.Protobuf.AgentOperatingSystem operatingSystem_ = global::BelneVan.Dem.Protobuf.AgentOperatingSystem.AgentOperatingSystemAndroid;
+  private global::BelneVan.Dem.Protobuf.AgentOperatingSystem operatingSystem_ = global::BelneVan.Dem.Protobuf.AgentOperatingSystem.Android;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::BelneVan.Dem.Protobuf.AgentOperatingSystem OperatingSystem {
@@ -422,7 +422,7 @@ public sealed partial class Poll : pb::IMessage<Poll>
 
   /// <summary>Field number for the "product" field.</summary>
   public const int ProductFieldNumber = 30;
-  private global::BelneVan.Dem.Protobuf.Product product_ = global::BelneVan.Dem.Protobuf.Product.Gp;
+  private global::BelneVan.Dem.Protobuf.Product product_ = global::BelneVan.Dem.Protobuf.Product.Desktop;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::BelneVan.Dem.Protobuf.Product Product {
@@ -551,7 +551,7 @@ public sealed partial class Poll : pb::IMessage<Poll>
 
   /// <summary>Field number for the "torsaren_agent" field.</summary>
   public const int TorsaRenAgentFieldNumber = 42;
-  private global::BelneVan.Dem.Protobuf.TorsaRenAgent torsaRenAgent_ = global::BelneVan.Dem.Protobuf.TorsaRenAgent.TorsaRenAgentNone;
+  private global::BelneVan.Dem.Protobuf.TorsaRenAgent torsaRenAgent_ = global::BelneVan.Dem.Protobuf.TorsaRenAgent.Unknown;
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
   public global::BelneVan.Dem.Protobuf.TorsaRenAgent TorsaRenAgent {
@@ -831,9 +831,9 @@ public sealed partial class Poll : pb::IMessage<Poll>
     hash ^= excludedTests_.GetHashCode();
     if (remoteNetwork_ != null) hash ^= RemoteNetwork.GetHashCode();
     if (MessageUuid.Length != 0) hash ^= MessageUuid.GetHashCode();
-    if (OperatingSystem != global::BelneVan.Dem.Protobuf.AgentOperatingSystem.AgentOperatingSystemAndroid) hash ^= OperatingSystem.GetHashCode();
+    if (OperatingSystem != global::BelneVan.Dem.Protobuf.AgentOperatingSystem.Android) hash ^= OperatingSystem.GetHashCode();
     if (AgentClass != global::BelneVan.Dem.Protobuf.AgentClass.Android) hash ^= AgentClass.GetHashCode();
-    if (Product != global::BelneVan.Dem.Protobuf.Product.Gp) hash ^= Product.GetHashCode();
+    if (Product != global::BelneVan.Dem.Protobuf.Product.Desktop) hash ^= Product.GetHashCode();
     hash ^= computerName_.GetHashCode();
     if (TotalMemory != 0UL) hash ^= TotalMemory.GetHashCode();
     if (AccountConfigVersion != 0UL) hash ^= AccountConfigVersion.GetHashCode();
@@ -844,7 +844,7 @@ public sealed partial class Poll : pb::IMessage<Poll>
     if (highCpuConsumers_ != null) hash ^= HighCpuConsumers.GetHashCode();
     if (selfServiceConfiguration_ != null) hash ^= SelfServiceConfiguration.GetHashCode();
     if (SelfServiceUserEnabled != false) hash ^= SelfServiceUserEnabled.GetHashCode();
-    if (TorsaRenAgent != global::BelneVan.Dem.Protobuf.TorsaRenAgent.TorsaRenAgentNone) hash ^= TorsaRenAgent.GetHashCode();
+    if (TorsaRenAgent != global::BelneVan.Dem.Protobuf.TorsaRenAgent.Unknown) hash ^= TorsaRenAgent.GetHashCode();
     hash ^= globalProtectRawUsername_.GetHashCode();
     hash ^= globalProtectRawDomain_.GetHashCode();
     if (ClientCertificateExpiry.Length != 0) hash ^= ClientCertificateExpiry.GetHashCode();
@@ -935,7 +935,7 @@ public sealed partial class Poll : pb::IMessage<Poll>
       output.WriteRawTag(210, 1);
       output.WriteString(MessageUuid);
     }
-    if (OperatingSystem != global::BelneVan.Dem.Protobuf.AgentOperatingSystem.AgentOperatingSystemAndroid) {
+    if (OperatingSystem != global::BelneVan.Dem.Protobuf.AgentOperatingSystem.Android) {
       output.WriteRawTag(224, 1);
       output.WriteEnum((int) OperatingSystem);
     }
@@ -943,7 +943,7 @@ public sealed partial class Poll : pb::IMessage<Poll>
       output.WriteRawTag(232, 1);
       output.WriteEnum((int) AgentClass);
     }
-    if (Product != global::BelneVan.Dem.Protobuf.Product.Gp) {
+    if (Product != global::BelneVan.Dem.Protobuf.Product.Desktop) {
       output.WriteRawTag(240, 1);
       output.WriteEnum((int) Product);
     }
@@ -978,7 +978,7 @@ public sealed partial class Poll : pb::IMessage<Poll>
       output.WriteRawTag(200, 2);
       output.WriteBool(SelfServiceUserEnabled);
     }
-    if (TorsaRenAgent != global::BelneVan.Dem.Protobuf.TorsaRenAgent.TorsaRenAgentNone) {
+    if (TorsaRenAgent != global::BelneVan.Dem.Protobuf.TorsaRenAgent.Unknown) {
       output.WriteRawTag(208, 2);
       output.WriteEnum((int) TorsaRenAgent);
     }
@@ -1063,13 +1063,13 @@ public sealed partial class Poll : pb::IMessage<Poll>
     if (MessageUuid.Length != 0) {
       size += 2 + pb::CodedOutputStream.ComputeStringSize(MessageUuid);
     }
-    if (OperatingSystem != global::BelneVan.Dem.Protobuf.AgentOperatingSystem.AgentOperatingSystemAndroid) {
+    if (OperatingSystem != global::BelneVan.Dem.Protobuf.AgentOperatingSystem.Android) {
       size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) OperatingSystem);
     }
     if (AgentClass != global::BelneVan.Dem.Protobuf.AgentClass.Android) {
       size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) AgentClass);
     }
-    if (Product != global::BelneVan.Dem.Protobuf.Product.Gp) {
+    if (Product != global::BelneVan.Dem.Protobuf.Product.Desktop) {
       size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) Product);
     }
     size += computerName_.CalculateSize(_repeated_computerName_codec);
@@ -1096,7 +1096,7 @@ public sealed partial class Poll : pb::IMessage<Poll>
     if (SelfServiceUserEnabled != false) {
       size += 2 + 1;
     }
-    if (TorsaRenAgent != global::BelneVan.Dem.Protobuf.TorsaRenAgent.TorsaRenAgentNone) {
+    if (TorsaRenAgent != global::BelneVan.Dem.Protobuf.TorsaRenAgent.Unknown) {
       size += 2 + pb::CodedOutputStream.ComputeEnumSize((int) TorsaRenAgent);
     }
     size += globalProtectRawUsername_.CalculateSize(_repeated_globalProtectRawUsername_codec);
@@ -1191,13 +1191,13 @@ public sealed partial class Poll : pb::IMessage<Poll>
     if (other.MessageUuid.Length != 0) {
       MessageUuid = other.MessageUuid;
     }
-    if (other.OperatingSystem != global::BelneVan.Dem.Protobuf.AgentOperatingSystem.AgentOperatingSystemAndroid) {
+    if (other.OperatingSystem != global::BelneVan.Dem.Protobuf.AgentOperatingSystem.Android) {
       OperatingSystem = other.OperatingSystem;
     }
     if (other.AgentClass != global::BelneVan.Dem.Protobuf.AgentClass.Android) {
       AgentClass = other.AgentClass;
     }
-    if (other.Product != global::BelneVan.Dem.Protobuf.Product.Gp) {
+    if (other.Product != global::BelneVan.Dem.Protobuf.Product.Desktop) {
       Product = other.Product;
     }
     computerName_.Add(other.computerName_);
@@ -1233,7 +1233,7 @@ public sealed partial class Poll : pb::IMessage<Poll>
     if (other.SelfServiceUserEnabled != false) {
       SelfServiceUserEnabled = other.SelfServiceUserEnabled;
     }
-    if (other.TorsaRenAgent != global::BelneVan.Dem.Protobuf.TorsaRenAgent.TorsaRenAgentNone) {
+    if (other.TorsaRenAgent != global::BelneVan.Dem.Protobuf.TorsaRenAgent.Unknown) {
       TorsaRenAgent = other.TorsaRenAgent;
     }
     globalProtectRawUsername_.Add(other.globalProtectRawUsername_);
