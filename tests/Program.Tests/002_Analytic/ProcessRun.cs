@@ -7,7 +7,6 @@ using BelneVan.Adem.Agents.Configuration;
 using BelneVan.Adem.Agents.SelfServe.Analytics;
 using BelneVan.Adem.Agents.SelfServe.Contracts;
 using BelneVan.Euc.Adem;
-using Microsoft.Win32;
 using StreamJsonRpc;
 
 namespace Program.Tests.Analytic;
@@ -67,8 +66,7 @@ internal sealed class ProcessRun : IWindowsAgent, IAsyncDisposable
     /// </summary>
     public async Task<AnalyticMeasurementSnapshot[]> StoredMeasurements()
     {
-        var settings = new RuntimeSettings(RegistryHive.LocalMachine, $"Data Source={Path.Combine(Folder, "analytics.sqlite")}", TimeSpan.FromHours(3), "unused");
-        using var dataStore = new DataStore(settings.AnalyticsDataStoreOptions);
+        using var dataStore = new DataStore(new AnalyticsDataStoreOptions($"Data Source={Path.Combine(Folder, "analytics.sqlite")}", TimeSpan.FromHours(3)));
         await dataStore.Open(CancellationToken.None);
         await dataStore.Measurements.EnsureTableExists(CancellationToken.None);
         return await dataStore.Measurements.Read(DateTimeRange.Create(DateTime.UtcNow.AddHours(-3), DateTime.UtcNow.AddMinutes(1)), CancellationToken.None).ToArrayAsync();
