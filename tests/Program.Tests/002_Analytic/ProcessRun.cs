@@ -19,7 +19,7 @@ internal sealed class ProcessRun : IWindowsAgent, IAsyncDisposable
     public static readonly TimeSpan Timeout = TimeSpan.FromSeconds(30);
 
     private readonly NamedPipeServerStream agentPipe;
-    private readonly NamedPipeServerStream notificationPipe = new("PANotificationSvc", PipeDirection.In, 1, PipeTransmissionMode.Byte, PipeOptions.Asynchronous);
+    private NamedPipeServerStream? notificationPipe;
     private readonly CancellationTokenSource stopping = new();
     private JsonRpc? rpc;
 
@@ -44,10 +44,13 @@ internal sealed class ProcessRun : IWindowsAgent, IAsyncDisposable
 
     public static string NewFolder() => Directory.CreateTempSubdirectory("dem-analytics-").FullName;
 
-    public static async Task<ProcessRun> Start(string folder)
+    public static async Task<ProcessRun> Start(string folder, bool serveNotificationService = true)
     {
         var run = new ProcessRun(folder);
-        _ = run.ServeNotificationService();
+        if (serveNotificationService)
+        {
+            _ = run.ServeNotificationService();
+        }
         run.Process.OutputDataReceived += (_, _) => { };
         run.Process.ErrorDataReceived += (_, _) => { };
         run.Process.Start();
@@ -72,6 +75,20 @@ internal sealed class ProcessRun : IWindowsAgent, IAsyncDisposable
         return await dataStore.Measurements.Read(DateTimeRange.Create(DateTime.UtcNow.AddHours(-3), DateTime.UtcNow.AddMinutes(1)), CancellationToken.None).ToArrayAsync();
     }
 
+    /// <summary>
+    /// Whether the process's log holds <paramref name="text"/>.
+    /// </summary>
+    public Task<bool> Logged(string text)
+    {
+        var log = Path.Combine(Folder, "example_vendor_dem_analytic.log");
+        if (!File.Exists(log))
+        {
+            return Task.FromResult(false);
+        }
+        using var reader = new StreamReader(new FileStream(log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite));
+        return Task.FromResult(reader.ReadToEnd().Contains(text));
+    }
+
     public static async Task Until(Func<Task<bool>> condition)
     {
         var deadline = DateTime.UtcNow + Timeout;
@@ -93,8 +110,9 @@ internal sealed class ProcessRun : IWindowsAgent, IAsyncDisposable
 
     public void SendAnalyticsDataResponse(GetAnalyticsDataResponse response) => AnalyticsDataResponses.Writer.TryWrite(response);
 
-    private async Task ServeNotificationService()
+    public async Task ServeNotificationService()
     {
+        var notificationPipe = this.notificationPipe = new("PANotificationSvc", PipeDirection.In, 1, PipeTransmissionMode.Byte, PipeOptions.Asynchronous);
         try
         {
             while (true)
@@ -123,7 +141,10 @@ internal sealed class ProcessRun : IWindowsAgent, IAsyncDisposable
         stopping.Cancel();
         rpc?.Dispose();
         await agentPipe.DisposeAsync();
-        await notificationPipe.DisposeAsync();
+        if (notificationPipe != null)
+        {
+            await notificationPipe.DisposeAsync();
+        }
         Process.Dispose();
     }
 }

@@ -27,9 +27,9 @@ public sealed class ProcessTests
         InternetConnectionState = ConnectionState.Connected,
     };
 
-    private static async Task<ProcessRun> StartConfigured(string folder)
+    private static async Task<ProcessRun> StartConfigured(string folder, bool serveNotificationService = true)
     {
-        var run = await ProcessRun.Start(folder);
+        var run = await ProcessRun.Start(folder, serveNotificationService);
         run.Analytics.Configure(Configuration);
         await ProcessRun.Until(() => Task.FromResult(File.Exists(Path.Combine(folder, "self-serve-configuration.json"))));
         return run;
@@ -64,6 +64,19 @@ public sealed class ProcessTests
     }
 
     [Fact]
+    public async Task AppliesAConfigurationThatCannotBeCached()
+    {
+        var folder = ProcessRun.NewFolder();
+        Directory.CreateDirectory(Path.Combine(folder, "self-serve-configuration.json"));
+        await using var run = await ProcessRun.Start(folder);
+        run.Analytics.Configure(Configuration);
+        await ProcessRun.Until(() => run.Logged("processing configuration"));
+        run.Analytics.Analyse(Sample(42));
+
+        await ProcessRun.Until(async () => (await run.StoredMeasurements()).Length == 1);
+    }
+
+    [Fact]
     public async Task StoresSamplesInAnalyticsSqlite()
     {
         await using var run = await StartConfigured(ProcessRun.NewFolder());
@@ -89,6 +102,19 @@ public sealed class ProcessTests
         await ProcessRun.Until(async () => (await run.StoredMeasurements()).Length == 2);
         await Task.Delay(500);
         Assert.False(run.NotificationServiceMessages.Reader.TryRead(out _));
+    }
+
+    [Fact]
+    public async Task SendsAnIncidentAgainWhenTheLastOneWasNotDelivered()
+    {
+        await using var run = await StartConfigured(ProcessRun.NewFolder(), serveNotificationService: false);
+        run.Analytics.Analyse(Sample(95));
+        await ProcessRun.Until(() => run.Logged("failed to send incident from"));
+
+        _ = run.ServeNotificationService();
+        run.Analytics.Analyse(Sample(96));
+        var (_, json) = await run.NotificationServiceMessages.Reader.ReadAsync().AsTask().WaitAsync(ProcessRun.Timeout);
+        Assert.Equal(AdemEventType.HighCpu, JsonParser.Default.Parse<Incident>(json).AdemEventType);
     }
 
     [Fact]

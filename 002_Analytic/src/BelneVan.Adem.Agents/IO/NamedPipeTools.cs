@@ -67,6 +67,12 @@ public static class NamedPipeTools
                 return Task.CompletedTask;
             }
 
+            public Task Invoke(Func<T, Task> call, CancellationToken cancellationToken)
+            {
+                cancellationToken.ThrowIfCancellationRequested();
+                return call(proxy).WaitAsync(cancellationToken);
+            }
+
             public void Dispose() => rpc.Dispose();
         }
     }
