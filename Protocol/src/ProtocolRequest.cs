@@ -831,8 +831,6 @@ namespace Protocol {
     }
 
     private pb::UnknownFieldSet _unknownFields;
-    
-    
 
     /// <summary>Field number for the "Connect" field.</summary>
     public const int ConnectFieldNumber = 1;
@@ -1074,7 +1072,7 @@ namespace Protocol {
       EieStatusRequest = 84,
     }
     private ProtocolRequestsOneofCase protocolRequestsCase_;
-    
+
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     public static pb::MessageParser<ProtocolRequest> Parser { get { return _parser; } }
@@ -2913,7 +2911,6 @@ namespace Protocol {
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
     void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
-    #pragma warning disable CS0162, CS0219
       uint tag;
       while ((tag = input.ReadTag()) != 0) {
       if ((tag & 7) == 4) {
@@ -3629,7 +3626,6 @@ namespace Protocol {
         }
       }
     }
-    #pragma warning restore CS0162, CS0219
   }
 
   #endregion
