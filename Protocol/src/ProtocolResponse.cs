@@ -12,7 +12,7 @@ using scg = global::System.Collections.Generic;
 namespace Protocol {
 
   /// <summary>Holder for reflection information generated from protocolResponse.proto</summary>
-  public static class ProtocolResponseReflection {
+  public static partial class ProtocolResponseReflection {
 
     #region Descriptor
     /// <summary>File descriptor for protocolResponse.proto</summary>
