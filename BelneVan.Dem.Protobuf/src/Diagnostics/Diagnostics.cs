@@ -9,9 +9,884 @@ using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
+using Google.Protobuf;
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
 namespace BelneVan.Dem.Protobuf.Diagnostics {
 
+  /// <summary>Holder for reflection information generated from agents/diagnostics.proto</summary>
+  public static class DiagnosticsReflection {
+    #region Descriptor
+    /// <summary>File descriptor for agents/diagnostics.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static DiagnosticsReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "ChhhZ2VudHMvZGlhZ25vc3RpY3MucHJvdG8SC0RpYWdub3N0aWNzIogEChFE",
+            "aWFnbm9zdGljUmVxdWVzdBISCgpyZXF1ZXN0X2lkGAEgASgJEkwKEXNpbmds",
+            "ZV9jb2xsZWN0aW9uGAIgASgLMi8uRGlhZ25vc3RpY3MuRGlhZ25vc3RpY1Jl",
+            "cXVlc3QuU2luZ2xlQ29sbGVjdGlvbkgAElAKE3BlcmlvZGljX2NvbGxlY3Rp",
+            "b24YAyABKAsyMS5EaWFnbm9zdGljcy5EaWFnbm9zdGljUmVxdWVzdC5QZXJp",
+            "b2RpY0NvbGxlY3Rpb25IABIdChVtYXhpbXVtX3Jlc3BvbnNlX3NpemUYBCAB",
+            "KAQaagoQU2luZ2xlQ29sbGVjdGlvbhIWCgl0aW1lc3RhbXAYASABKAlIAIgB",
+            "ARIwCgtkaWFnbm9zdGljcxgCIAMoDjIbLkRpYWdub3N0aWNzLkRpYWdub3N0",
+            "aWNUeXBlQgwKCl90aW1lc3RhbXAaoQEKElBlcmlvZGljQ29sbGVjdGlvbhIc",
+            "Cg9zdGFydF90aW1lc3RhbXAYASABKAlIAIgBARIVCg1lbmRfdGltZXN0YW1w",
+            "GAIgASgJEhAKCGludGVydmFsGAMgASgJEjAKC2RpYWdub3N0aWNzGAQgAygO",
+            "MhsuRGlhZ25vc3RpY3MuRGlhZ25vc3RpY1R5cGVCEgoQX3N0YXJ0X3RpbWVz",
+            "dGFtcEIQCg5Db2xsZWN0aW9uVHlwZSItChdEaWFnbm9zdGljRGVsZXRlUmVx",
+            "dWVzdBISCgpyZXF1ZXN0X2lkGAEgASgJIqsBCgpEaWFnbm9zdGljEikKBHR5",
+            "cGUYASABKA4yGy5EaWFnbm9zdGljcy5EaWFnbm9zdGljVHlwZRIMCgRuYW1l",
+            "GAIgASgJEhEKCXRpbWVzdGFtcBgDIAEoCRITCgtkYXRhX3NvdXJjZRgEIAEo",
+            "CRIiChVyYXdfcHJvY2Vzc19leGl0X2NvZGUYBSABKA1IAIgBAUIYChZfcmF3",
+            "X3Byb2Nlc3NfZXhpdF9jb2RlIrkCChJEaWFnbm9zdGljUmVzcG9uc2USEgoK",
+            "cmVxdWVzdF9pZBgBIAEoCRIsCgtkaWFnbm9zdGljcxgCIAMoCzIXLkRpYWdu",
+            "b3N0aWNzLkRpYWdub3N0aWMSDgoGZXJyb3JzGAMgAygJEj0KB3BheWxvYWQY",
+            "BCABKAsyJy5EaWFnbm9zdGljcy5EaWFnbm9zdGljUmVzcG9uc2UuUGF5bG9h",
+            "ZEgAiAEBEhUKDWxhc3RfcmVzcG9uc2UYBSABKAgSFgoJdXBsb2FkX2lkGAYg",
+            "ASgJSAGIAQEaSQoHUGF5bG9hZBIUCgxhcmNoaXZlX3BhcnQYASABKAwSEwoL",
+            "cGFydF9udW1iZXIYAiABKA0SEwoLdG90YWxfcGFydHMYAyABKA1CCgoIX3Bh",
+            "eWxvYWRCDAoKX3VwbG9hZF9pZCImChBVcGxvYWRVcmxSZXF1ZXN0EhIKCnJl",
+            "cXVlc3RfaWQYASABKAkiNwoRVXBsb2FkVXJsUmVzcG9uc2USDwoHZ2NzX3Vy",
+            "bBgBIAEoCRIRCgl1cGxvYWRfaWQYAiABKAkqtwEKDkRpYWdub3N0aWNUeXBl",
+            "EhsKF0RJQUdOT1NUSUNfVFlQRV9VTktOT1dOEAASGwoXRElBR05PU1RJQ19U",
+            "WVBFX0xPR19BTEwQARIkCiBESUFHTk9TVElDX1RZUEVfQ1JBU0hfUkVQT1JU",
+            "X0FMTBACEh4KGkRJQUdOT1NUSUNfVFlQRV9TQU1QTEVfQUxMEAMSJQohRElB",
+            "R05PU1RJQ19UWVBFX0NPTkZJR1VSQVRJT05fQUxMEARCV1opYWRlbS1nb2xh",
+            "bmctcGFja2FnZXMvcHJvdG9idWYvZGlhZ25vc3RpY3OqAilQYWxvQWx0b05l",
+            "dHdvcmtzLkRlbS5Qcm90b2J1Zi5EaWFnbm9zdGljc2IGcHJvdG8z"));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { },
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticType), }, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest), global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Parser, new[]{ "RequestId", "SingleCollection", "PeriodicCollection", "MaximumResponseSize" }, new[]{ "CollectionType" }, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection), global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection.Parser, new[]{ "Timestamp", "Diagnostics" }, new[]{ "Timestamp" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection), global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection.Parser, new[]{ "StartTimestamp", "EndTimestamp", "Interval", "Diagnostics" }, new[]{ "StartTimestamp" }, null, null, null)}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticDeleteRequest), global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticDeleteRequest.Parser, new[]{ "RequestId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.Diagnostics.Diagnostic), global::BelneVan.Dem.Protobuf.Diagnostics.Diagnostic.Parser, new[]{ "Type", "Name", "Timestamp", "DataSource", "RawProcessExitCode" }, new[]{ "RawProcessExitCode" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticResponse), global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticResponse.Parser, new[]{ "RequestId", "Diagnostics", "Errors", "Payload", "LastResponse", "UploadId" }, new[]{ "Payload", "UploadId" }, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticResponse.Types.Payload), global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticResponse.Types.Payload.Parser, new[]{ "ArchivePart", "PartNumber", "TotalParts" }, null, null, null, null)}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.Diagnostics.UploadUrlRequest), global::BelneVan.Dem.Protobuf.Diagnostics.UploadUrlRequest.Parser, new[]{ "RequestId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.Diagnostics.UploadUrlResponse), global::BelneVan.Dem.Protobuf.Diagnostics.UploadUrlResponse.Parser, new[]{ "GcsUrl", "UploadId" }, null, null, null, null)
+          }));
+    }
+    #endregion
+
+  }
+
+  #region Enums
+  public enum DiagnosticType {
+    [pbr::OriginalName("DIAGNOSTIC_TYPE_UNKNOWN")] Unknown = 0,
+    [pbr::OriginalName("DIAGNOSTIC_TYPE_LOG_ALL")] LogAll = 1,
+    [pbr::OriginalName("DIAGNOSTIC_TYPE_CRASH_REPORT_ALL")] CrashReportAll = 2,
+    [pbr::OriginalName("DIAGNOSTIC_TYPE_SAMPLE_ALL")] SampleAll = 3,
+    [pbr::OriginalName("DIAGNOSTIC_TYPE_CONFIGURATION_ALL")] ConfigurationAll = 4,
+  }
+
+  #endregion
+
   #region Messages
+public sealed class DiagnosticRequest : global::Google.Protobuf.IMessage<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest>, global::Google.Protobuf.IMessage, global::System.IEquatable<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest>, global::Google.Protobuf.IDeepCloneable<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest>, global::Google.Protobuf.IBufferMessage
+{
+	public static class Types
+	{
+		public sealed class SingleCollection : global::Google.Protobuf.IMessage<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection>, global::Google.Protobuf.IMessage, global::System.IEquatable<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection>, global::Google.Protobuf.IDeepCloneable<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection>, global::Google.Protobuf.IBufferMessage
+		{
+			private global::Google.Protobuf.UnknownFieldSet _unknownFields;
+
+			public const int TimestampFieldNumber = 1;
+
+			private string timestamp_;
+
+			public const int DiagnosticsFieldNumber = 2;
+
+			public static global::Google.Protobuf.MessageParser<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection> Parser => _parser;
+
+			public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor => global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Descriptor.NestedTypes[0];
+
+			global::Google.Protobuf.Reflection.MessageDescriptor global::Google.Protobuf.IMessage.Descriptor => Descriptor;
+
+			private readonly global::Google.Protobuf.Collections.RepeatedField<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticType> diagnostics_ = new global::Google.Protobuf.Collections.RepeatedField<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticType>();
+
+			public SingleCollection()
+			{
+			}
+
+			public SingleCollection(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection other)
+				: this()
+			{
+				timestamp_ = other.timestamp_;
+				diagnostics_ = other.diagnostics_.Clone();
+				_unknownFields = global::Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
+			}
+
+			public global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection Clone()
+			{
+				return new global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection(this);
+			}
+
+			public string Timestamp
+			{
+				get
+				{
+					return timestamp_ ?? TimestampDefaultValue;
+				}
+				set
+				{
+					timestamp_ = global::Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
+				}
+			}
+
+			public bool HasTimestamp => timestamp_ != null;
+
+			public void ClearTimestamp()
+			{
+				timestamp_ = null;
+			}
+
+			public global::Google.Protobuf.Collections.RepeatedField<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticType> Diagnostics => diagnostics_;
+
+			public override bool Equals(object other)
+			{
+				return Equals(other as global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection);
+			}
+
+			public bool Equals(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection other)
+			{
+				if (other == null)
+				{
+					return false;
+				}
+				if (other == this)
+				{
+					return true;
+				}
+				if (Timestamp != other.Timestamp)
+				{
+					return false;
+				}
+				if (!diagnostics_.Equals(other.diagnostics_))
+				{
+					return false;
+				}
+				return object.Equals(_unknownFields, other._unknownFields);
+			}
+
+			public override int GetHashCode()
+			{
+				int num = 1;
+				if (HasTimestamp)
+				{
+					num ^= Timestamp.GetHashCode();
+				}
+				num ^= diagnostics_.GetHashCode();
+				if (_unknownFields != null)
+				{
+					num ^= _unknownFields.GetHashCode();
+				}
+				return num;
+			}
+
+			public override string ToString()
+			{
+				return global::Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
+			}
+
+			public void WriteTo(global::Google.Protobuf.CodedOutputStream output)
+			{
+				output.WriteRawMessage(this);
+			}
+
+			void global::Google.Protobuf.IBufferMessage.InternalWriteTo(ref global::Google.Protobuf.WriteContext output)
+			{
+				if (HasTimestamp)
+				{
+					output.WriteRawTag(10);
+					output.WriteString(Timestamp);
+				}
+				diagnostics_.WriteTo(ref output, _repeated_diagnostics_codec);
+				if (_unknownFields != null)
+				{
+					_unknownFields.WriteTo(ref output);
+				}
+			}
+
+			public int CalculateSize()
+			{
+				int num = 0;
+				if (HasTimestamp)
+				{
+					num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeStringSize(Timestamp);
+				}
+				num += diagnostics_.CalculateSize(_repeated_diagnostics_codec);
+				if (_unknownFields != null)
+				{
+					num += _unknownFields.CalculateSize();
+				}
+				return num;
+			}
+
+			public void MergeFrom(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection other)
+			{
+				if (other == null)
+				{
+					return;
+				}
+				if (other.HasTimestamp)
+				{
+					Timestamp = other.Timestamp;
+				}
+				diagnostics_.Add(other.diagnostics_);
+				_unknownFields = global::Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+			}
+
+			public void MergeFrom(global::Google.Protobuf.CodedInputStream input)
+			{
+				input.ReadRawMessage(this);
+			}
+
+			void global::Google.Protobuf.IBufferMessage.InternalMergeFrom(ref global::Google.Protobuf.ParseContext input)
+			{
+				uint num;
+				while ((num = input.ReadTag()) != 0)
+				{
+					if ((num & 7u) == 4)
+					{
+						break;
+					}
+					switch (num)
+					{
+					case 10u:
+						Timestamp = input.ReadString();
+						break;
+					case 16u:
+					case 18u:
+						diagnostics_.AddEntriesFrom(ref input, _repeated_diagnostics_codec);
+						break;
+					default:
+						_unknownFields = global::Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+						break;
+					}
+				}
+			}
+
+			private static readonly global::Google.Protobuf.MessageParser<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection> _parser = new global::Google.Protobuf.MessageParser<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection>(() => new global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection());
+
+			private static readonly string TimestampDefaultValue = "";
+
+			private static readonly global::Google.Protobuf.FieldCodec<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticType> _repeated_diagnostics_codec = global::Google.Protobuf.FieldCodec.ForEnum<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticType>(18u, x => (int)x, x => (global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticType)x);
+		}
+
+		public sealed class PeriodicCollection : global::Google.Protobuf.IMessage<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection>, global::Google.Protobuf.IMessage, global::System.IEquatable<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection>, global::Google.Protobuf.IDeepCloneable<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection>, global::Google.Protobuf.IBufferMessage
+		{
+			private global::Google.Protobuf.UnknownFieldSet _unknownFields;
+
+			public const int StartTimestampFieldNumber = 1;
+
+			private string startTimestamp_;
+
+			public const int EndTimestampFieldNumber = 2;
+
+			public const int IntervalFieldNumber = 3;
+
+			public const int DiagnosticsFieldNumber = 4;
+
+			public static global::Google.Protobuf.MessageParser<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection> Parser => _parser;
+
+			public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor => global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Descriptor.NestedTypes[1];
+
+			global::Google.Protobuf.Reflection.MessageDescriptor global::Google.Protobuf.IMessage.Descriptor => Descriptor;
+
+			private string endTimestamp_ = "";
+
+			private string interval_ = "";
+
+			private readonly global::Google.Protobuf.Collections.RepeatedField<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticType> diagnostics_ = new global::Google.Protobuf.Collections.RepeatedField<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticType>();
+
+			public PeriodicCollection()
+			{
+			}
+
+			public PeriodicCollection(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection other)
+				: this()
+			{
+				startTimestamp_ = other.startTimestamp_;
+				endTimestamp_ = other.endTimestamp_;
+				interval_ = other.interval_;
+				diagnostics_ = other.diagnostics_.Clone();
+				_unknownFields = global::Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
+			}
+
+			public global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection Clone()
+			{
+				return new global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection(this);
+			}
+
+			public string StartTimestamp
+			{
+				get
+				{
+					return startTimestamp_ ?? StartTimestampDefaultValue;
+				}
+				set
+				{
+					startTimestamp_ = global::Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
+				}
+			}
+
+			public bool HasStartTimestamp => startTimestamp_ != null;
+
+			public void ClearStartTimestamp()
+			{
+				startTimestamp_ = null;
+			}
+
+			public string EndTimestamp
+			{
+				get
+				{
+					return endTimestamp_;
+				}
+				set
+				{
+					endTimestamp_ = global::Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
+				}
+			}
+
+			public string Interval
+			{
+				get
+				{
+					return interval_;
+				}
+				set
+				{
+					interval_ = global::Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
+				}
+			}
+
+			public global::Google.Protobuf.Collections.RepeatedField<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticType> Diagnostics => diagnostics_;
+
+			public override bool Equals(object other)
+			{
+				return Equals(other as global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection);
+			}
+
+			public bool Equals(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection other)
+			{
+				if (other == null)
+				{
+					return false;
+				}
+				if (other == this)
+				{
+					return true;
+				}
+				if (StartTimestamp != other.StartTimestamp)
+				{
+					return false;
+				}
+				if (EndTimestamp != other.EndTimestamp)
+				{
+					return false;
+				}
+				if (Interval != other.Interval)
+				{
+					return false;
+				}
+				if (!diagnostics_.Equals(other.diagnostics_))
+				{
+					return false;
+				}
+				return object.Equals(_unknownFields, other._unknownFields);
+			}
+
+			public override int GetHashCode()
+			{
+				int num = 1;
+				if (HasStartTimestamp)
+				{
+					num ^= StartTimestamp.GetHashCode();
+				}
+				if (EndTimestamp.Length != 0)
+				{
+					num ^= EndTimestamp.GetHashCode();
+				}
+				if (Interval.Length != 0)
+				{
+					num ^= Interval.GetHashCode();
+				}
+				num ^= diagnostics_.GetHashCode();
+				if (_unknownFields != null)
+				{
+					num ^= _unknownFields.GetHashCode();
+				}
+				return num;
+			}
+
+			public override string ToString()
+			{
+				return global::Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
+			}
+
+			public void WriteTo(global::Google.Protobuf.CodedOutputStream output)
+			{
+				output.WriteRawMessage(this);
+			}
+
+			void global::Google.Protobuf.IBufferMessage.InternalWriteTo(ref global::Google.Protobuf.WriteContext output)
+			{
+				if (HasStartTimestamp)
+				{
+					output.WriteRawTag(10);
+					output.WriteString(StartTimestamp);
+				}
+				if (EndTimestamp.Length != 0)
+				{
+					output.WriteRawTag(18);
+					output.WriteString(EndTimestamp);
+				}
+				if (Interval.Length != 0)
+				{
+					output.WriteRawTag(26);
+					output.WriteString(Interval);
+				}
+				diagnostics_.WriteTo(ref output, _repeated_diagnostics_codec);
+				if (_unknownFields != null)
+				{
+					_unknownFields.WriteTo(ref output);
+				}
+			}
+
+			public int CalculateSize()
+			{
+				int num = 0;
+				if (HasStartTimestamp)
+				{
+					num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeStringSize(StartTimestamp);
+				}
+				if (EndTimestamp.Length != 0)
+				{
+					num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeStringSize(EndTimestamp);
+				}
+				if (Interval.Length != 0)
+				{
+					num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeStringSize(Interval);
+				}
+				num += diagnostics_.CalculateSize(_repeated_diagnostics_codec);
+				if (_unknownFields != null)
+				{
+					num += _unknownFields.CalculateSize();
+				}
+				return num;
+			}
+
+			public void MergeFrom(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection other)
+			{
+				if (other == null)
+				{
+					return;
+				}
+				if (other.HasStartTimestamp)
+				{
+					StartTimestamp = other.StartTimestamp;
+				}
+				if (other.EndTimestamp.Length != 0)
+				{
+					EndTimestamp = other.EndTimestamp;
+				}
+				if (other.Interval.Length != 0)
+				{
+					Interval = other.Interval;
+				}
+				diagnostics_.Add(other.diagnostics_);
+				_unknownFields = global::Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+			}
+
+			public void MergeFrom(global::Google.Protobuf.CodedInputStream input)
+			{
+				input.ReadRawMessage(this);
+			}
+
+			void global::Google.Protobuf.IBufferMessage.InternalMergeFrom(ref global::Google.Protobuf.ParseContext input)
+			{
+				uint num;
+				while ((num = input.ReadTag()) != 0)
+				{
+					if ((num & 7u) == 4)
+					{
+						break;
+					}
+					switch (num)
+					{
+					case 10u:
+						StartTimestamp = input.ReadString();
+						break;
+					case 18u:
+						EndTimestamp = input.ReadString();
+						break;
+					case 26u:
+						Interval = input.ReadString();
+						break;
+					case 32u:
+					case 34u:
+						diagnostics_.AddEntriesFrom(ref input, _repeated_diagnostics_codec);
+						break;
+					default:
+						_unknownFields = global::Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+						break;
+					}
+				}
+			}
+
+			private static readonly global::Google.Protobuf.MessageParser<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection> _parser = new global::Google.Protobuf.MessageParser<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection>(() => new global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection());
+
+			private static readonly string StartTimestampDefaultValue = "";
+
+			private static readonly global::Google.Protobuf.FieldCodec<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticType> _repeated_diagnostics_codec = global::Google.Protobuf.FieldCodec.ForEnum<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticType>(34u, x => (int)x, x => (global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticType)x);
+		}
+	}
+
+	public enum CollectionTypeOneofCase
+	{
+		None = 0,
+		SingleCollection = 2,
+		PeriodicCollection = 3
+	}
+
+	private static readonly global::Google.Protobuf.MessageParser<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest> _parser = new global::Google.Protobuf.MessageParser<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest>(() => new global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest());
+
+	private global::Google.Protobuf.UnknownFieldSet _unknownFields;
+
+	public const int RequestIdFieldNumber = 1;
+
+	private string requestId_ = "";
+
+	public const int SingleCollectionFieldNumber = 2;
+
+	public const int PeriodicCollectionFieldNumber = 3;
+
+	public const int MaximumResponseSizeFieldNumber = 4;
+
+	private ulong maximumResponseSize_;
+
+	private object collectionType_;
+
+	private global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase collectionTypeCase_;
+
+	public static global::Google.Protobuf.MessageParser<global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest> Parser => _parser;
+
+	public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor => global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticsReflection.Descriptor.MessageTypes[0];
+
+	global::Google.Protobuf.Reflection.MessageDescriptor global::Google.Protobuf.IMessage.Descriptor => Descriptor;
+
+	public DiagnosticRequest()
+	{
+	}
+
+	public DiagnosticRequest(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest other)
+		: this()
+	{
+		requestId_ = other.requestId_;
+		maximumResponseSize_ = other.maximumResponseSize_;
+		switch (other.CollectionTypeCase)
+		{
+		case global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.SingleCollection:
+			SingleCollection = other.SingleCollection.Clone();
+			break;
+		case global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.PeriodicCollection:
+			PeriodicCollection = other.PeriodicCollection.Clone();
+			break;
+		}
+		_unknownFields = global::Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
+	}
+
+	public global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest Clone()
+	{
+		return new global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest(this);
+	}
+
+	public string RequestId
+	{
+		get
+		{
+			return requestId_;
+		}
+		set
+		{
+			requestId_ = global::Google.Protobuf.ProtoPreconditions.CheckNotNull(value, "value");
+		}
+	}
+
+	public global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection SingleCollection
+	{
+		get
+		{
+			if (collectionTypeCase_ != global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.SingleCollection)
+			{
+				return null;
+			}
+			return (global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection)collectionType_;
+		}
+		set
+		{
+			collectionType_ = value;
+			collectionTypeCase_ = ((value != null) ? global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.SingleCollection : global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.None);
+		}
+	}
+
+	public global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection PeriodicCollection
+	{
+		get
+		{
+			if (collectionTypeCase_ != global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.PeriodicCollection)
+			{
+				return null;
+			}
+			return (global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection)collectionType_;
+		}
+		set
+		{
+			collectionType_ = value;
+			collectionTypeCase_ = ((value != null) ? global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.PeriodicCollection : global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.None);
+		}
+	}
+
+	public ulong MaximumResponseSize
+	{
+		get
+		{
+			return maximumResponseSize_;
+		}
+		set
+		{
+			maximumResponseSize_ = value;
+		}
+	}
+
+	public global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase CollectionTypeCase => collectionTypeCase_;
+
+	public void ClearCollectionType()
+	{
+		collectionTypeCase_ = global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.None;
+		collectionType_ = null;
+	}
+
+	public override bool Equals(object other)
+	{
+		return Equals(other as global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest);
+	}
+
+	public bool Equals(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest other)
+	{
+		if (other == null)
+		{
+			return false;
+		}
+		if (other == this)
+		{
+			return true;
+		}
+		if (RequestId != other.RequestId)
+		{
+			return false;
+		}
+		if (!object.Equals(SingleCollection, other.SingleCollection))
+		{
+			return false;
+		}
+		if (!object.Equals(PeriodicCollection, other.PeriodicCollection))
+		{
+			return false;
+		}
+		if (MaximumResponseSize != other.MaximumResponseSize)
+		{
+			return false;
+		}
+		if (CollectionTypeCase != other.CollectionTypeCase)
+		{
+			return false;
+		}
+		return object.Equals(_unknownFields, other._unknownFields);
+	}
+
+	public override int GetHashCode()
+	{
+		int num = 1;
+		if (RequestId.Length != 0)
+		{
+			num ^= RequestId.GetHashCode();
+		}
+		if (collectionTypeCase_ == global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.SingleCollection)
+		{
+			num ^= SingleCollection.GetHashCode();
+		}
+		if (collectionTypeCase_ == global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.PeriodicCollection)
+		{
+			num ^= PeriodicCollection.GetHashCode();
+		}
+		if (MaximumResponseSize != 0)
+		{
+			num ^= MaximumResponseSize.GetHashCode();
+		}
+		num ^= (int)collectionTypeCase_;
+		if (_unknownFields != null)
+		{
+			num ^= _unknownFields.GetHashCode();
+		}
+		return num;
+	}
+
+	public override string ToString()
+	{
+		return global::Google.Protobuf.JsonFormatter.ToDiagnosticString(this);
+	}
+
+	public void WriteTo(global::Google.Protobuf.CodedOutputStream output)
+	{
+		output.WriteRawMessage(this);
+	}
+
+	void global::Google.Protobuf.IBufferMessage.InternalWriteTo(ref global::Google.Protobuf.WriteContext output)
+	{
+		if (RequestId.Length != 0)
+		{
+			output.WriteRawTag(10);
+			output.WriteString(RequestId);
+		}
+		if (collectionTypeCase_ == global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.SingleCollection)
+		{
+			output.WriteRawTag(18);
+			output.WriteMessage(SingleCollection);
+		}
+		if (collectionTypeCase_ == global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.PeriodicCollection)
+		{
+			output.WriteRawTag(26);
+			output.WriteMessage(PeriodicCollection);
+		}
+		if (MaximumResponseSize != 0)
+		{
+			output.WriteRawTag(32);
+			output.WriteUInt64(MaximumResponseSize);
+		}
+		if (_unknownFields != null)
+		{
+			_unknownFields.WriteTo(ref output);
+		}
+	}
+
+	public int CalculateSize()
+	{
+		int num = 0;
+		if (RequestId.Length != 0)
+		{
+			num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeStringSize(RequestId);
+		}
+		if (collectionTypeCase_ == global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.SingleCollection)
+		{
+			num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(SingleCollection);
+		}
+		if (collectionTypeCase_ == global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.PeriodicCollection)
+		{
+			num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(PeriodicCollection);
+		}
+		if (MaximumResponseSize != 0)
+		{
+			num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeUInt64Size(MaximumResponseSize);
+		}
+		if (_unknownFields != null)
+		{
+			num += _unknownFields.CalculateSize();
+		}
+		return num;
+	}
+
+	public void MergeFrom(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest other)
+	{
+		if (other == null)
+		{
+			return;
+		}
+		if (other.RequestId.Length != 0)
+		{
+			RequestId = other.RequestId;
+		}
+		if (other.MaximumResponseSize != 0)
+		{
+			MaximumResponseSize = other.MaximumResponseSize;
+		}
+		switch (other.CollectionTypeCase)
+		{
+		case global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.SingleCollection:
+			if (SingleCollection == null)
+			{
+				SingleCollection = new global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection();
+			}
+			SingleCollection.MergeFrom(other.SingleCollection);
+			break;
+		case global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.PeriodicCollection:
+			if (PeriodicCollection == null)
+			{
+				PeriodicCollection = new global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection();
+			}
+			PeriodicCollection.MergeFrom(other.PeriodicCollection);
+			break;
+		}
+		_unknownFields = global::Google.Protobuf.UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+	}
+
+	public void MergeFrom(global::Google.Protobuf.CodedInputStream input)
+	{
+		input.ReadRawMessage(this);
+	}
+
+	void global::Google.Protobuf.IBufferMessage.InternalMergeFrom(ref global::Google.Protobuf.ParseContext input)
+	{
+		uint num;
+		while ((num = input.ReadTag()) != 0)
+		{
+			if ((num & 7u) == 4)
+			{
+				break;
+			}
+			switch (num)
+			{
+			case 10u:
+				RequestId = input.ReadString();
+				break;
+			case 18u:
+			{
+				global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection singleCollection = new global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection();
+				if (collectionTypeCase_ == global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.SingleCollection)
+				{
+					singleCollection.MergeFrom(SingleCollection);
+				}
+				input.ReadMessage(singleCollection);
+				SingleCollection = singleCollection;
+				break;
+			}
+			case 26u:
+			{
+				global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection periodicCollection = new global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection();
+				if (collectionTypeCase_ == global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.PeriodicCollection)
+				{
+					periodicCollection.MergeFrom(PeriodicCollection);
+				}
+				input.ReadMessage(periodicCollection);
+				PeriodicCollection = periodicCollection;
+				break;
+			}
+			case 32u:
+				MaximumResponseSize = input.ReadUInt64();
+				break;
+			default:
+				_unknownFields = global::Google.Protobuf.UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+				break;
+			}
+		}
+	}
+}
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class DiagnosticDeleteRequest : pb::IMessage<DiagnosticDeleteRequest>
@@ -1175,6 +2050,191 @@ namespace BelneVan.Dem.Protobuf.Diagnostics {
     }
 
   }
+
+    [DebuggerDisplay("{ToString(),nq}")]
+    public sealed class UploadUrlResponse : IMessage<UploadUrlResponse>, IDeepCloneable<UploadUrlResponse>, IBufferMessage
+    {
+        private static readonly pb::MessageParser<UploadUrlResponse> _parser = new pb::MessageParser<UploadUrlResponse>(() => new UploadUrlResponse());
+        private UnknownFieldSet _unknownFields;
+        /// <summary>Field number for the "gcs_url" field.</summary>
+        public const int GcsUrlFieldNumber = 1;
+
+        /// <summary>Field number for the "upload_id" field.</summary>
+        public const int UploadIdFieldNumber = 2;
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public static MessageParser<UploadUrlResponse> Parser { get { return _parser; } }
+
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public static global::Google.Protobuf.Reflection.MessageDescriptor Descriptor {
+          get { return global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticsReflection.Descriptor.MessageTypes[5]; }
+        }
+
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        global::Google.Protobuf.Reflection.MessageDescriptor global::Google.Protobuf.IMessage.Descriptor {
+          get { return Descriptor; }
+        }
+
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public UploadUrlResponse() {
+        }
+
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public UploadUrlResponse(UploadUrlResponse other) : this() {
+          gcsUrl_ = other.gcsUrl_;
+          uploadId_ = other.uploadId_;
+          _unknownFields = global::Google.Protobuf.UnknownFieldSet.Clone(other._unknownFields);
+        }
+
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public UploadUrlResponse Clone() {
+          return new UploadUrlResponse(this);
+        }
+
+        private string gcsUrl_ = "";
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string GcsUrl {
+          get { return gcsUrl_; }
+          set {
+            gcsUrl_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+          }
+        }
+
+        private string uploadId_ = "";
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public string UploadId {
+          get { return uploadId_; }
+          set {
+            uploadId_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+          }
+        }
+
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override bool Equals(object other) {
+          return Equals(other as UploadUrlResponse);
+        }
+
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public bool Equals(UploadUrlResponse other) {
+          if (ReferenceEquals(other, null)) {
+            return false;
+          }
+          if (ReferenceEquals(other, this)) {
+            return true;
+          }
+          if (GcsUrl != other.GcsUrl) return false;
+          if (UploadId != other.UploadId) return false;
+          return Equals(_unknownFields, other._unknownFields);
+        }
+
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override int GetHashCode() {
+          int hash = 1;
+          if (GcsUrl.Length != 0) hash ^= GcsUrl.GetHashCode();
+          if (UploadId.Length != 0) hash ^= UploadId.GetHashCode();
+          if (_unknownFields != null) {
+            hash ^= _unknownFields.GetHashCode();
+          }
+          return hash;
+        }
+
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public override string ToString() {
+          return pb::JsonFormatter.ToDiagnosticString(this);
+        }
+
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void WriteTo(pb::CodedOutputStream output) {
+          output.WriteRawMessage(this);
+        }
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output) {
+          if (GcsUrl.Length != 0) {
+            output.WriteRawTag(10);
+            output.WriteString(GcsUrl);
+          }
+          if (UploadId.Length != 0) {
+            output.WriteRawTag(18);
+            output.WriteString(UploadId);
+          }
+          if (_unknownFields != null) {
+            _unknownFields.WriteTo(ref output);
+          }
+        }
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public int CalculateSize() {
+          int size = 0;
+          if (GcsUrl.Length != 0) {
+            size += 1 + pb::CodedOutputStream.ComputeStringSize(GcsUrl);
+          }
+          if (UploadId.Length != 0) {
+            size += 1 + pb::CodedOutputStream.ComputeStringSize(UploadId);
+          }
+          if (_unknownFields != null) {
+            size += _unknownFields.CalculateSize();
+          }
+          return size;
+        }
+
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(UploadUrlResponse other) {
+          if (other == null) {
+            return;
+          }
+          if (other.GcsUrl.Length != 0) {
+            GcsUrl = other.GcsUrl;
+          }
+          if (other.UploadId.Length != 0) {
+            UploadId = other.UploadId;
+          }
+          _unknownFields = UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+        }
+
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        public void MergeFrom(pb::CodedInputStream input) {
+          input.ReadRawMessage(this);
+        }
+        [DebuggerNonUserCode]
+        [global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+        void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input) {
+          uint tag;
+          while ((tag = input.ReadTag()) != 0) {
+          if ((tag & 7) == 4) {
+            // Abort on any end group tag.
+            return;
+          }
+          switch(tag) {
+              default:
+                _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+                break;
+              case 10: {
+                GcsUrl = input.ReadString();
+                break;
+              }
+              case 18: {
+                UploadId = input.ReadString();
+                break;
+              }
+            }
+          }
+        }
+      }
   #endregion
 
 }
