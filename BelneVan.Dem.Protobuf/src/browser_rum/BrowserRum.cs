@@ -11,6 +11,274 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace BelneVan.Dem.Protobuf.browser_rum {
 
+  /// <summary>Holder for reflection information generated from agents/browser_rum.proto</summary>
+  public static partial class BrowserRumReflection {
+
+    #region Descriptor
+    /// <summary>File descriptor for agents/browser_rum.proto</summary>
+    public static pbr::FileDescriptor Descriptor {
+      get { return descriptor; }
+    }
+    private static pbr::FileDescriptor descriptor;
+
+    static BrowserRumReflection() {
+      byte[] descriptorData = global::System.Convert.FromBase64String(
+          string.Concat(
+            "ChhhZ2VudHMvYnJvd3Nlcl9ydW0ucHJvdG8SC2Jyb3dzZXJfcnVtGjRhZ2Vu",
+            "dHMvY29tbWVyY2lhbF9icm93c2VyX3BsdWdpbl9jb25maWd1cmF0aW9uLnBy",
+            "b3RvGhZhZ2VudHMvbG9nX2VudHJ5LnByb3RvGiJhZ2VudHMvY29uZmlndXJh",
+            "dGlvbl92ZXJzaW9uLnByb3RvIngKEUFkZW1QYWdlUnVtTWV0cmljEgoKAmlk",
+            "GAEgASgJEhcKD2V2ZW50X3RpbWVzdGFtcBgCIAEoCRIjCgZtZXRyaWMYAyAB",
+            "KA4yEy5icm93c2VyX3J1bS5NZXRyaWMSDQoFdmFsdWUYBCABKAFKBAgFEAZK",
+            "BAgGEAcibAoTQWRlbVBhZ2VJbnRlcmFjdGlvbhIPCgdlbGVtZW50GAEgASgJ",
+            "EhcKD2V2ZW50X3RpbWVzdGFtcBgCIAEoCRISCgpldmVudF90eXBlGAMgASgJ",
+            "EgsKA2lucBgEIAEoAUoECAUQBkoECAYQByJ0ChBBZGVtUGFnZVJlc291cmNl",
+            "EgsKA3VybBgBIAEoCRIXCg9ldmVudF90aW1lc3RhbXAYAiABKAkSDAoEdHRm",
+            "YhgDIAEoARIVCg1yZXNwb25zZV9jb2RlGAQgASgFEhUKDXRyYW5zZmVyX3Np",
+            "emUYBSABKAMivAIKFEFkZW1SdW1NZXRyaWNNZXNzYWdlEiUKBHR5cGUYASAB",
+            "KA4yFy5icm93c2VyX3J1bS5NZXRyaWNUeXBlEjoKB3BheWxvYWQYAiABKAsy",
+            "KS5icm93c2VyX3J1bS5BZGVtUnVtTWV0cmljTWVzc2FnZS5QYXlsb2FkGsAB",
+            "CgdQYXlsb2FkEgsKA3VybBgBIAEoCRI0CgpydW1fbWV0cmljGAIgASgLMh4u",
+            "YnJvd3Nlcl9ydW0uQWRlbVBhZ2VSdW1NZXRyaWNIABI3CgtpbnRlcmFjdGlv",
+            "bhgDIAEoCzIgLmJyb3dzZXJfcnVtLkFkZW1QYWdlSW50ZXJhY3Rpb25IABIx",
+            "CghyZXNvdXJjZRgEIAEoCzIdLmJyb3dzZXJfcnVtLkFkZW1QYWdlUmVzb3Vy",
+            "Y2VIAEIGCgRkYXRhImkKEkFkZW1QYWdlTmF2aWdhdGlvbhIXCg9ldmVudF90",
+            "aW1lc3RhbXAYASABKAkSKQoEdHlwZRgCIAEoDjIbLmJyb3dzZXJfcnVtLk5h",
+            "dmlnYXRpb25UeXBlEg8KB3N1YnR5cGUYAyABKAkiogIKEkluZnJhc3RydWN0",
+            "dXJlSW5mbxI1CgxwcmltYXJ5X3R5cGUYASABKA4yHy5icm93c2VyX3J1bS5J",
+            "bmZyYXN0cnVjdHVyZVR5cGUSGAoQcHJpbWFyeV9wcm92aWRlchgCIAEoCRIa",
+            "ChJlZGdlX2xvY2F0aW9uX2NvZGUYAyABKAkSGgoSZWRnZV9sb2NhdGlvbl9u",
+            "YW1lGAQgASgJEhgKEHJlcXVlc3RfdHJhY2VfaWQYBSABKAkSFAoMYmxvY2tf",
+            "cmVhc29uGAYgASgJEjcKDnNlY29uZGFyeV90eXBlGAcgASgOMh8uYnJvd3Nl",
+            "cl9ydW0uSW5mcmFzdHJ1Y3R1cmVUeXBlEhoKEnNlY29uZGFyeV9wcm92aWRl",
+            "chgIIAEoCSKeAgoUQWRlbVBhZ2VSZXF1ZXN0RXJyb3ISFwoPZXZlbnRfdGlt",
+            "ZXN0YW1wGAEgASgJEicKBHR5cGUYAiABKA4yGS5icm93c2VyX3J1bS5SZXF1",
+            "ZXN0RXJyb3ISDQoFZXJyb3IYAyABKAkSFgoOZXJyb3JfY2F0ZWdvcnkYBCAB",
+            "KAkSEgoKcm9vdF9jYXVzZRgFIAEoCRIgChhpbmZyYXN0cnVjdHVyZV9jb21w",
+            "b25lbnQYBiABKAkSNwoOaW5mcmFzdHJ1Y3R1cmUYByABKAsyHy5icm93c2Vy",
+            "X3J1bS5JbmZyYXN0cnVjdHVyZUluZm8SLgoMcmVxdWVzdF90eXBlGAggASgO",
+            "MhguYnJvd3Nlcl9ydW0uUmVxdWVzdFR5cGUiawoaQWRlbVN5c3RlbUNvbm5l",
+            "Y3Rpb25NZXRyaWMSGwoOZWZmZWN0aXZlX3R5cGUYASABKAlIAIgBARILCgNy",
+            "dHQYAiABKAUSEAoIZG93bmxpbmsYAyABKAFCEQoPX2VmZmVjdGl2ZV90eXBl",
+            "IkQKFkFkZW1TeXN0ZW1NZW1vcnlNZXRyaWMSDQoFdG90YWwYASABKAMSDAoE",
+            "ZnJlZRgCIAEoAxINCgV1c2FnZRgDIAEoASIkChNBZGVtU3lzdGVtQ3B1TWV0",
+            "cmljEg0KBXVzYWdlGAEgASgBIj8KEEFkZW1TeXN0ZW1PU0luZm8SDAoEbmFt",
+            "ZRgBIAEoCRIMCgRhcmNoGAIgASgJEg8KB3ZlcnNpb24YAyABKAkiigEKD0Fk",
+            "ZW1Ccm93c2VySW5mbxIUCgxicm93c2VyX25hbWUYASABKAkSFwoPYnJvd3Nl",
+            "cl92ZXJzaW9uGAIgASgJEigKG2luc3RhbGxlZF9leHRlbnNpb25fdmVyc2lv",
+            "bhgDIAEoCUgAiAEBQh4KHF9pbnN0YWxsZWRfZXh0ZW5zaW9uX3ZlcnNpb24i",
+            "YQoOQWRlbVdpbmRvd0luZm8SCgoCaWQYASABKAUSEAoIZm9jdXNzZWQYAiAB",
+            "KAgSEQoJaW5jb2duaXRvGAMgASgIEgwKBHR5cGUYBCABKAkSEAoIbnVtX3Rh",
+            "YnMYBSABKAUi1QMKDEFkZW1QYWdlRGF0YRIKCgJpZBgBIAEoCRISCgpzdGFy",
+            "dF90aW1lGAIgASgDEhAKCGVuZF90aW1lGAMgASgDEhAKCGR1cmF0aW9uGAQg",
+            "ASgDEg4KBnRhYl9pZBgFIAEoBRIMCgRwYXRoGAYgASgJEhEKCXNlcnZlcl9p",
+            "cBgHIAEoCRITCgthY3RpdmVfdGltZRgIIAEoAxIvCgdtZXRyaWNzGAkgAygL",
+            "Mh4uYnJvd3Nlcl9ydW0uQWRlbVBhZ2VSdW1NZXRyaWMSNgoMaW50ZXJhY3Rp",
+            "b25zGAogAygLMiAuYnJvd3Nlcl9ydW0uQWRlbVBhZ2VJbnRlcmFjdGlvbhIw",
+            "CglyZXNvdXJjZXMYCyADKAsyHS5icm93c2VyX3J1bS5BZGVtUGFnZVJlc291",
+            "cmNlEjQKC25hdmlnYXRpb25zGAwgAygLMh8uYnJvd3Nlcl9ydW0uQWRlbVBh",
+            "Z2VOYXZpZ2F0aW9uEjEKBmVycm9ycxgNIAMoCzIhLmJyb3dzZXJfcnVtLkFk",
+            "ZW1QYWdlUmVxdWVzdEVycm9yEjcKDmluZnJhc3RydWN0dXJlGA4gASgLMh8u",
+            "YnJvd3Nlcl9ydW0uSW5mcmFzdHJ1Y3R1cmVJbmZvIqQBCg9BZGVtU2Vzc2lv",
+            "bkRhdGESCgoCaWQYASABKAkSDgoGZG9tYWluGAIgASgJEhIKCnN0YXJ0X3Rp",
+            "bWUYAyABKAMSEAoIZW5kX3RpbWUYBCABKAMSEAoIZHVyYXRpb24YBSABKAMS",
+            "EwoLYWN0aXZlX3RpbWUYBiABKAMSKAoFcGFnZXMYByADKAsyGS5icm93c2Vy",
+            "X3J1bS5BZGVtUGFnZURhdGEi6wkKEkFkZW1SdW1EYXRhUGF5bG9hZBIZChFt",
+            "ZXNzYWdlX3RpbWVzdGFtcBgBIAEoCRIZChFleHRlbnNpb25fdmVyc2lvbhgC",
+            "IAEoCRIgChhleHRlbnNpb25fbG9hZF90aW1lc3RhbXAYAyABKAkSHwoXZXh0",
+            "ZW5zaW9uX2luc3RhbmNlX3V1aWQYBCABKAkSHAoPYWRlbV9hZ2VudF91dWlk",
+            "GAUgASgJSACIAQESHQoVYWRlbV9hZ2VudF9yZWdpc3RlcmVkGAYgASgIEjYK",
+            "BnN5c3RlbRgHIAEoCzImLmJyb3dzZXJfcnVtLkFkZW1SdW1EYXRhUGF5bG9h",
+            "ZC5TeXN0ZW0SOAoHYnJvd3NlchgIIAEoCzInLmJyb3dzZXJfcnVtLkFkZW1S",
+            "dW1EYXRhUGF5bG9hZC5Ccm93c2VyEjUKA3BhYhgJIAEoCzIjLmJyb3dzZXJf",
+            "cnVtLkFkZW1SdW1EYXRhUGF5bG9hZC5QYWJIAYgBARIuCghzZXNzaW9ucxgK",
+            "IAMoCzIcLmJyb3dzZXJfcnVtLkFkZW1TZXNzaW9uRGF0YRrUAQoGU3lzdGVt",
+            "Ei0KA2NwdRgBIAEoCzIgLmJyb3dzZXJfcnVtLkFkZW1TeXN0ZW1DcHVNZXRy",
+            "aWMSMwoGbWVtb3J5GAIgASgLMiMuYnJvd3Nlcl9ydW0uQWRlbVN5c3RlbU1l",
+            "bW9yeU1ldHJpYxI7Cgpjb25uZWN0aW9uGAMgASgLMicuYnJvd3Nlcl9ydW0u",
+            "QWRlbVN5c3RlbUNvbm5lY3Rpb25NZXRyaWMSKQoCb3MYBCABKAsyHS5icm93",
+            "c2VyX3J1bS5BZGVtU3lzdGVtT1NJbmZvGt8BCgdCcm93c2VyEhIKCnVzZXJf",
+            "YWdlbnQYASABKAkSQAoHcHJvZmlsZRgCIAEoCzIvLmJyb3dzZXJfcnVtLkFk",
+            "ZW1SdW1EYXRhUGF5bG9hZC5Ccm93c2VyLlByb2ZpbGUSLAoHd2luZG93cxgD",
+            "IAMoCzIbLmJyb3dzZXJfcnVtLkFkZW1XaW5kb3dJbmZvEioKBGluZm8YBCAB",
+            "KAsyHC5icm93c2VyX3J1bS5BZGVtQnJvd3NlckluZm8aJAoHUHJvZmlsZRIK",
+            "CgJpZBgBIAEoCRINCgVlbWFpbBgCIAEoCRrwAgoDUGFiEhIKCmJ1aWxkX3R5",
+            "cGUYASABKAkSQwoLZGV2aWNlX2luZm8YAiABKAsyLi5icm93c2VyX3J1bS5B",
+            "ZGVtUnVtRGF0YVBheWxvYWQuUGFiLkRldmljZUluZm8SPwoJdXNlcl9pbmZv",
+            "GAMgASgLMiwuYnJvd3Nlcl9ydW0uQWRlbVJ1bURhdGFQYXlsb2FkLlBhYi5V",
+            "c2VySW5mbxpUCgpEZXZpY2VJbmZvEhAKCGhvc3RuYW1lGAEgASgJEgwKBHV1",
+            "aWQYAiABKAkSFQoNbWFjX2FkZHJlc3NlcxgDIAMoCRIPCgdob3N0X2lkGAQg",
+            "ASgJGnkKCFVzZXJJbmZvEgsKA3RzZxgBIAEoCRIRCgl0ZW5hbnRfaWQYAiAB",
+            "KAkSFQoNc3ViX3RlbmFudF9pZBgDIAEoCRIPCgd1c2VyX2lkGAQgASgJEhEK",
+            "CXVzZXJfbmFtZRgFIAEoCRISCgp1c2VyX2VtYWlsGAYgASgJQhIKEF9hZGVt",
+            "X2FnZW50X3V1aWRCBgoEX3BhYiIxChZBZGVtUnVtTG9nc0RhdGFQYXlsb2Fk",
+            "EhcKBGxvZ3MYASADKAsyCS5Mb2dFbnRyeSJYCidBZGVtTmF0aXZlUmVzcG9u",
+            "c2VNZXNzYWdlUnVtRGF0YVBheWxvYWQSLQoOY29uZmlnX3ZlcnNpb24YASAB",
+            "KAsyFS5Db25maWd1cmF0aW9uVmVyc2lvbiK4AQomQWRlbU5hdGl2ZVJlc3Bv",
+            "bnNlTWVzc2FnZUNvbmZpZ1BheWxvYWQSLQoOY29uZmlnX3ZlcnNpb24YASAB",
+            "KAsyFS5Db25maWd1cmF0aW9uVmVyc2lvbhI1CgZjb25maWcYAiABKAsyJS5D",
+            "b21tZXJjaWFsQnJvd3NlclBsdWdpbkNvbmZpZ3VyYXRpb24SKAogY29tbWVy",
+            "Y2lhbF9icm93c2VyX2NvbmZpZ3VyYXRpb24YAyABKAkiXQoYQWRlbU5hdGl2",
+            "ZVJlcXVlc3RNZXNzYWdlEjAKBHR5cGUYASABKA4yIi5icm93c2VyX3J1bS5B",
+            "ZGVtTmF0aXZlTWVzc2FnZVR5cGUSDwoHcGF5bG9hZBgCIAEoCSJvChlBZGVt",
+            "TmF0aXZlUmVzcG9uc2VNZXNzYWdlEg8KB3N1Y2Nlc3MYASABKAgSMAoEdHlw",
+            "ZRgCIAEoDjIiLmJyb3dzZXJfcnVtLkFkZW1OYXRpdmVNZXNzYWdlVHlwZRIP",
+            "CgdwYXlsb2FkGAMgASgJKlgKCk1ldHJpY1R5cGUSEwoPTUVUUklDX1RZUEVf",
+            "UlVNEAASGwoXTUVUUklDX1RZUEVfSU5URVJBQ1RJT04QARIYChRNRVRSSUNf",
+            "VFlQRV9SRVNPVVJDRRACKpwJCgZNZXRyaWMSIgoeTUVUUklDX0NVTVVMQVRJ",
+            "VkVfTEFZT1VUX1NISUZUEAASIQodTUVUUklDX0ZJUlNUX0NPTlRFTlRGVUxf",
+            "UEFJTlQQARIcChhNRVRSSUNfRklSU1RfSU5QVVRfREVMQVkQAhIkCiBNRVRS",
+            "SUNfSU5URVJBQ1RJT05fVE9fTkVYVF9QQUlOVBADEiMKH01FVFJJQ19MQVJH",
+            "RVNUX0NPTlRFTlRGVUxfUEFJTlQQBBIdChlNRVRSSUNfVElNRV9UT19GSVJT",
+            "VF9CWVRFEAUSGAoUTUVUUklDX1JFRElSRUNUX1RJTUUQBhIVChFNRVRSSUNf",
+            "RE5TX0xPT0tVUBAHEhYKEk1FVFJJQ19UQ1BfQ09OTkVDVBAIEhgKFE1FVFJJ",
+            "Q19UTFNfSEFORFNIQUtFEAkSHwobTUVUUklDX1NFUlZFUl9SRVNQT05TRV9U",
+            "SU1FEAoSHQoZTUVUUklDX0RBVEFfVFJBTlNGRVJfVElNRRALEh0KGU1FVFJJ",
+            "Q19ET01fQ09OVEVOVF9MT0FERUQQDBIaChZNRVRSSUNfVE9UQUxfTE9BRF9U",
+            "SU1FEA0SJgoiTUVUUklDX1dPUktFUl9TVEFSVF9UT19GRVRDSF9TVEFSVBAO",
+            "Ei0KKU1FVFJJQ19GRVRDSF9TVEFSVF9UT19ET01BSU5fTE9PS1VQX1NUQVJU",
+            "EA8SIgoeTUVUUklDX05FVFdPUktfRklSU1RfQllURV9USU1FEBASJQohTUVU",
+            "UklDX05FVFdPUktfSFRNTF9ET1dOTE9BRF9USU1FEBESHAoYTUVUUklDX0RP",
+            "TV9CVUlMRElOR19USU1FEBISGQoVTUVUUklDX0RPTV9SRUFEWV9USU1FEBMS",
+            "GgoWTUVUUklDX0xPQURfRVZFTlRfVElNRRAUEiwKKE1FVFJJQ19OQVZJR0FU",
+            "SU9OX0VORF9VU0VSX1JFU1BPTlNFX1RJTUUQFRIeChpNRVRSSUNfTE9BRF9Q",
+            "T1NUX1BBR0VfVElNRRAWEicKI01FVFJJQ19QQUlOVF9WSVNVQUxMWV9DT01Q",
+            "TEVURV9USU1FEBcSHgoaTUVUUklDX1JFU09VUkNFX0ZFVENIX1RJTUUQGBIg",
+            "ChxNRVRSSUNfTkFWSUdBVElPTl9TVEFSVF9USU1FEBkSJgoiTUVUUklDX05F",
+            "VFdPUktfUkVTUE9OU0VfU1RBUlRfVElNRRAaEiQKIE1FVFJJQ19ORVRXT1JL",
+            "X1JFU1BPTlNFX0VORF9USU1FEBsSHwobTUVUUklDX0RPTV9JTlRFUkFDVElW",
+            "RV9USU1FEBwSJgoiTUVUUklDX0RPTV9DT05URU5UX0xPQURFRF9FTkRfVElN",
+            "RRAdEiAKHE1FVFJJQ19MT0FEX0VWRU5UX1NUQVJUX1RJTUUQHhIeChpNRVRS",
+            "SUNfTE9BRF9FVkVOVF9FTkRfVElNRRAfEhwKGE1FVFJJQ19ET01fQ09NUExF",
+            "VEVfVElNRRAgEhsKF01FVFJJQ19QQUlOVF9MQVRFU1RfTENQECESIQodTUVU",
+            "UklDX1JFU09VUkNFX0xBU1RfRU5EX1RJTUUQIipJCg5OYXZpZ2F0aW9uVHlw",
+            "ZRIbChdOQVZJR0FUSU9OX1RZUEVfSU5JVElBTBAAEhoKFk5BVklHQVRJT05f",
+            "VFlQRV9ST1VURUQQASpECgxSZXF1ZXN0RXJyb3ISHAoYUkVRVUVTVF9FUlJP",
+            "Ul9DT05ORUNUSU9OEAASFgoSUkVRVUVTVF9FUlJPUl9IVFRQEAEqSAoLUmVx",
+            "dWVzdFR5cGUSGwoXUkVRVUVTVF9UWVBFX01BSU5fRlJBTUUQABIcChhSRVFV",
+            "RVNUX1RZUEVfU1VCUkVTT1VSQ0UQASq7AQoSSW5mcmFzdHJ1Y3R1cmVUeXBl",
+            "Eh8KG0lORlJBU1RSVUNUVVJFX1RZUEVfVU5LTk9XThAAEhsKF0lORlJBU1RS",
+            "VUNUVVJFX1RZUEVfQ0ROEAESJQohSU5GUkFTVFJVQ1RVUkVfVFlQRV9MT0FE",
+            "X0JBTEFOQ0VSEAISIwofSU5GUkFTVFJVQ1RVUkVfVFlQRV9BUElfR0FURVdB",
+            "WRADEhsKF0lORlJBU1RSVUNUVVJFX1RZUEVfV0FGEAQq2gEKFUFkZW1OYXRp",
+            "dmVNZXNzYWdlVHlwZRIhCh1BREVNX1JVTV9EQVRBX1BBWUxPQURfUkVRVUVT",
+            "VBAAEiIKHkFERU1fUlVNX0RBVEFfUEFZTE9BRF9SRVNQT05TRRABEhsKF0FE",
+            "RU1fUlVNX0NPTkZJR19SRVFVRVNUEAISHAoYQURFTV9SVU1fQ09ORklHX1JF",
+            "U1BPTlNFEAMSHgoaQURFTV9SVU1fTE9HU19TQVZFX1JFUVVFU1QQBBIfChtB",
+            "REVNX1JVTV9MT0dTX1NBVkVfUkVTUE9OU0UQBUJLWh1hZGVtLWdvbGFuZy1w",
+            "YWNrYWdlcy9wcm90b2J1ZqoCKVBhbG9BbHRvTmV0d29ya3MuRGVtLlByb3Rv",
+            "YnVmLmJyb3dzZXJfcnVtYgZwcm90bzM="));
+      descriptor = pbr::FileDescriptor.FromGeneratedCode(descriptorData,
+          new pbr::FileDescriptor[] { global::BelneVan.Dem.Protobuf.CommercialBrowserPluginConfigurationReflection.Descriptor, global::BelneVan.Dem.Protobuf.LogEntryReflection.Descriptor, global::BelneVan.Dem.Protobuf.ConfigurationVersionReflection.Descriptor, },
+          new pbr::GeneratedClrTypeInfo(new[] {typeof(global::BelneVan.Dem.Protobuf.browser_rum.MetricType), typeof(global::BelneVan.Dem.Protobuf.browser_rum.Metric), typeof(global::BelneVan.Dem.Protobuf.browser_rum.NavigationType), typeof(global::BelneVan.Dem.Protobuf.browser_rum.RequestError), typeof(global::BelneVan.Dem.Protobuf.browser_rum.RequestType), typeof(global::BelneVan.Dem.Protobuf.browser_rum.InfrastructureType), typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemNativeMessageType), }, null, new pbr::GeneratedClrTypeInfo[] {
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemPageRumMetric), global::BelneVan.Dem.Protobuf.browser_rum.AdemPageRumMetric.Parser, new[]{ "Id", "EventTimestamp", "Metric", "Value" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemPageInteraction), global::BelneVan.Dem.Protobuf.browser_rum.AdemPageInteraction.Parser, new[]{ "Element", "EventTimestamp", "EventType", "Inp" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemPageResource), global::BelneVan.Dem.Protobuf.browser_rum.AdemPageResource.Parser, new[]{ "Url", "EventTimestamp", "Ttfb", "ResponseCode", "TransferSize" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemRumMetricMessage), global::BelneVan.Dem.Protobuf.browser_rum.AdemRumMetricMessage.Parser, new[]{ "Type", "Payload" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemRumMetricMessage.Types.Payload), global::BelneVan.Dem.Protobuf.browser_rum.AdemRumMetricMessage.Types.Payload.Parser, new[]{ "Url", "RumMetric", "Interaction", "Resource" }, new[]{ "Data" }, null, null, null)}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemPageNavigation), global::BelneVan.Dem.Protobuf.browser_rum.AdemPageNavigation.Parser, new[]{ "EventTimestamp", "Type", "Subtype" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.InfrastructureInfo), global::BelneVan.Dem.Protobuf.browser_rum.InfrastructureInfo.Parser, new[]{ "PrimaryType", "PrimaryProvider", "EdgeLocationCode", "EdgeLocationName", "RequestTraceId", "BlockReason", "SecondaryType", "SecondaryProvider" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemPageRequestError), global::BelneVan.Dem.Protobuf.browser_rum.AdemPageRequestError.Parser, new[]{ "EventTimestamp", "Type", "Error", "ErrorCategory", "RootCause", "InfrastructureComponent", "Infrastructure", "RequestType" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemSystemConnectionMetric), global::BelneVan.Dem.Protobuf.browser_rum.AdemSystemConnectionMetric.Parser, new[]{ "EffectiveType", "Rtt", "Downlink" }, new[]{ "EffectiveType" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemSystemMemoryMetric), global::BelneVan.Dem.Protobuf.browser_rum.AdemSystemMemoryMetric.Parser, new[]{ "Total", "Free", "Usage" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemSystemCpuMetric), global::BelneVan.Dem.Protobuf.browser_rum.AdemSystemCpuMetric.Parser, new[]{ "Usage" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemSystemOSInfo), global::BelneVan.Dem.Protobuf.browser_rum.AdemSystemOSInfo.Parser, new[]{ "Name", "Arch", "Version" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemBrowserInfo), global::BelneVan.Dem.Protobuf.browser_rum.AdemBrowserInfo.Parser, new[]{ "BrowserName", "BrowserVersion", "InstalledExtensionVersion" }, new[]{ "InstalledExtensionVersion" }, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemWindowInfo), global::BelneVan.Dem.Protobuf.browser_rum.AdemWindowInfo.Parser, new[]{ "Id", "Focussed", "Incognito", "Type", "NumTabs" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemPageData), global::BelneVan.Dem.Protobuf.browser_rum.AdemPageData.Parser, new[]{ "Id", "StartTime", "EndTime", "Duration", "TabId", "Path", "ServerIp", "ActiveTime", "Metrics", "Interactions", "Resources", "Navigations", "Errors", "Infrastructure" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemSessionData), global::BelneVan.Dem.Protobuf.browser_rum.AdemSessionData.Parser, new[]{ "Id", "Domain", "StartTime", "EndTime", "Duration", "ActiveTime", "Pages" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemRumDataPayload), global::BelneVan.Dem.Protobuf.browser_rum.AdemRumDataPayload.Parser, new[]{ "MessageTimestamp", "ExtensionVersion", "ExtensionLoadTimestamp", "ExtensionInstanceUuid", "AdemAgentUuid", "AdemAgentRegistered", "System", "Browser", "Pab", "Sessions" }, new[]{ "AdemAgentUuid", "Pab" }, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemRumDataPayload.Types.System), global::BelneVan.Dem.Protobuf.browser_rum.AdemRumDataPayload.Types.System.Parser, new[]{ "Cpu", "Memory", "Connection", "Os" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemRumDataPayload.Types.Browser), global::BelneVan.Dem.Protobuf.browser_rum.AdemRumDataPayload.Types.Browser.Parser, new[]{ "UserAgent", "Profile", "Windows", "Info" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemRumDataPayload.Types.Browser.Types.Profile), global::BelneVan.Dem.Protobuf.browser_rum.AdemRumDataPayload.Types.Browser.Types.Profile.Parser, new[]{ "Id", "Email" }, null, null, null, null)}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemRumDataPayload.Types.Pab), global::BelneVan.Dem.Protobuf.browser_rum.AdemRumDataPayload.Types.Pab.Parser, new[]{ "BuildType", "DeviceInfo", "UserInfo" }, null, null, null, new pbr::GeneratedClrTypeInfo[] { new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemRumDataPayload.Types.Pab.Types.DeviceInfo), global::BelneVan.Dem.Protobuf.browser_rum.AdemRumDataPayload.Types.Pab.Types.DeviceInfo.Parser, new[]{ "Hostname", "Uuid", "MacAddresses", "HostId" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemRumDataPayload.Types.Pab.Types.UserInfo), global::BelneVan.Dem.Protobuf.browser_rum.AdemRumDataPayload.Types.Pab.Types.UserInfo.Parser, new[]{ "Tsg", "TenantId", "SubTenantId", "UserId", "UserName", "UserEmail" }, null, null, null, null)})}),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemRumLogsDataPayload), global::BelneVan.Dem.Protobuf.browser_rum.AdemRumLogsDataPayload.Parser, new[]{ "Logs" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemNativeResponseMessageRumDataPayload), global::BelneVan.Dem.Protobuf.browser_rum.AdemNativeResponseMessageRumDataPayload.Parser, new[]{ "ConfigVersion" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemNativeResponseMessageConfigPayload), global::BelneVan.Dem.Protobuf.browser_rum.AdemNativeResponseMessageConfigPayload.Parser, new[]{ "ConfigVersion", "Config", "CommercialBrowserConfiguration" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemNativeRequestMessage), global::BelneVan.Dem.Protobuf.browser_rum.AdemNativeRequestMessage.Parser, new[]{ "Type", "Payload" }, null, null, null, null),
+            new pbr::GeneratedClrTypeInfo(typeof(global::BelneVan.Dem.Protobuf.browser_rum.AdemNativeResponseMessage), global::BelneVan.Dem.Protobuf.browser_rum.AdemNativeResponseMessage.Parser, new[]{ "Success", "Type", "Payload" }, null, null, null, null)
+          }));
+    }
+    #endregion
+  }
+
+  #region Enums
+  public enum RequestType {
+    [pbr::OriginalName("REQUEST_TYPE_MAIN_FRAME")] MainFrame = 0,
+    [pbr::OriginalName("REQUEST_TYPE_SUBRESOURCE")] Subresource = 1,
+  }
+
+  public enum RequestError {
+    [pbr::OriginalName("REQUEST_ERROR_CONNECTION")] Connection = 0,
+    [pbr::OriginalName("REQUEST_ERROR_HTTP")] Http = 1,
+  }
+
+  public enum NavigationType {
+    [pbr::OriginalName("NAVIGATION_TYPE_INITIAL")] Initial = 0,
+    [pbr::OriginalName("NAVIGATION_TYPE_ROUTED")] Routed = 1,
+  }
+
+  public enum InfrastructureType {
+    [pbr::OriginalName("INFRASTRUCTURE_TYPE_UNKNOWN")] Unknown = 0,
+    [pbr::OriginalName("INFRASTRUCTURE_TYPE_CDN")] Cdn = 1,
+    [pbr::OriginalName("INFRASTRUCTURE_TYPE_LOAD_BALANCER")] LoadBalancer = 2,
+    [pbr::OriginalName("INFRASTRUCTURE_TYPE_API_GATEWAY")] ApiGateway = 3,
+    [pbr::OriginalName("INFRASTRUCTURE_TYPE_WAF")] Waf = 4,
+  }
+
+  public enum Metric {
+    [pbr::OriginalName("METRIC_CUMULATIVE_LAYOUT_SHIFT")] CumulativeLayoutShift = 0,
+    [pbr::OriginalName("METRIC_FIRST_CONTENTFUL_PAINT")] FirstContentfulPaint = 1,
+    [pbr::OriginalName("METRIC_FIRST_INPUT_DELAY")] FirstInputDelay = 2,
+    [pbr::OriginalName("METRIC_INTERACTION_TO_NEXT_PAINT")] InteractionToNextPaint = 3,
+    [pbr::OriginalName("METRIC_LARGEST_CONTENTFUL_PAINT")] LargestContentfulPaint = 4,
+    [pbr::OriginalName("METRIC_TIME_TO_FIRST_BYTE")] TimeToFirstByte = 5,
+    [pbr::OriginalName("METRIC_REDIRECT_TIME")] RedirectTime = 6,
+    [pbr::OriginalName("METRIC_DNS_LOOKUP")] DnsLookup = 7,
+    [pbr::OriginalName("METRIC_TCP_CONNECT")] TcpConnect = 8,
+    [pbr::OriginalName("METRIC_TLS_HANDSHAKE")] TlsHandshake = 9,
+    [pbr::OriginalName("METRIC_SERVER_RESPONSE_TIME")] ServerResponseTime = 10,
+    [pbr::OriginalName("METRIC_DATA_TRANSFER_TIME")] DataTransferTime = 11,
+    [pbr::OriginalName("METRIC_DOM_CONTENT_LOADED")] DomContentLoaded = 12,
+    [pbr::OriginalName("METRIC_TOTAL_LOAD_TIME")] TotalLoadTime = 13,
+    [pbr::OriginalName("METRIC_WORKER_START_TO_FETCH_START")] WorkerStartToFetchStart = 14,
+    [pbr::OriginalName("METRIC_FETCH_START_TO_DOMAIN_LOOKUP_START")] FetchStartToDomainLookupStart = 15,
+    [pbr::OriginalName("METRIC_NETWORK_FIRST_BYTE_TIME")] NetworkFirstByteTime = 16,
+    [pbr::OriginalName("METRIC_NETWORK_HTML_DOWNLOAD_TIME")] NetworkHtmlDownloadTime = 17,
+    [pbr::OriginalName("METRIC_DOM_BUILDING_TIME")] DomBuildingTime = 18,
+    [pbr::OriginalName("METRIC_DOM_READY_TIME")] DomReadyTime = 19,
+    [pbr::OriginalName("METRIC_LOAD_EVENT_TIME")] LoadEventTime = 20,
+    [pbr::OriginalName("METRIC_NAVIGATION_END_USER_RESPONSE_TIME")] NavigationEndUserResponseTime = 21,
+    [pbr::OriginalName("METRIC_LOAD_POST_PAGE_TIME")] LoadPostPageTime = 22,
+    [pbr::OriginalName("METRIC_PAINT_VISUALLY_COMPLETE_TIME")] PaintVisuallyCompleteTime = 23,
+    [pbr::OriginalName("METRIC_RESOURCE_FETCH_TIME")] ResourceFetchTime = 24,
+    [pbr::OriginalName("METRIC_NAVIGATION_START_TIME")] NavigationStartTime = 25,
+    [pbr::OriginalName("METRIC_NETWORK_RESPONSE_START_TIME")] NetworkResponseStartTime = 26,
+    [pbr::OriginalName("METRIC_NETWORK_RESPONSE_END_TIME")] NetworkResponseEndTime = 27,
+    [pbr::OriginalName("METRIC_DOM_INTERACTIVE_TIME")] DomInteractiveTime = 28,
+    [pbr::OriginalName("METRIC_DOM_CONTENT_LOADED_END_TIME")] DomContentLoadedEndTime = 29,
+    [pbr::OriginalName("METRIC_LOAD_EVENT_START_TIME")] LoadEventStartTime = 30,
+    [pbr::OriginalName("METRIC_LOAD_EVENT_END_TIME")] LoadEventEndTime = 31,
+    [pbr::OriginalName("METRIC_DOM_COMPLETE_TIME")] DomCompleteTime = 32,
+    [pbr::OriginalName("METRIC_PAINT_LATEST_LCP")] PaintLatestLcp = 33,
+    [pbr::OriginalName("METRIC_RESOURCE_LAST_END_TIME")] ResourceLastEndTime = 34,
+  }
+
+  public enum MetricType {
+    [pbr::OriginalName("METRIC_TYPE_RUM")] Rum = 0,
+    [pbr::OriginalName("METRIC_TYPE_INTERACTION")] Interaction = 1,
+    [pbr::OriginalName("METRIC_TYPE_RESOURCE")] Resource = 2,
+  }
+
+  public enum AdemNativeMessageType {
+    [pbr::OriginalName("ADEM_RUM_DATA_PAYLOAD_REQUEST")] AdemRumDataPayloadRequest = 0,
+    [pbr::OriginalName("ADEM_RUM_DATA_PAYLOAD_RESPONSE")] AdemRumDataPayloadResponse = 1,
+    [pbr::OriginalName("ADEM_RUM_CONFIG_REQUEST")] AdemRumConfigRequest = 2,
+    [pbr::OriginalName("ADEM_RUM_CONFIG_RESPONSE")] AdemRumConfigResponse = 3,
+    [pbr::OriginalName("ADEM_RUM_LOGS_SAVE_REQUEST")] AdemRumLogsSaveRequest = 4,
+    [pbr::OriginalName("ADEM_RUM_LOGS_SAVE_RESPONSE")] AdemRumLogsSaveResponse = 5,
+  }
+
+  #endregion
+
   #region Messages
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class AdemPageRumMetric : pb::IMessage<AdemPageRumMetric>
@@ -3619,6 +3887,630 @@ namespace BelneVan.Dem.Protobuf.browser_rum {
     }
 
   }
+
+[global::System.Diagnostics.DebuggerDisplay("{ToString(),nq}")]
+public sealed partial class AdemPageData : pb::IMessage<AdemPageData>, pb::IBufferMessage
+{
+  private pb::UnknownFieldSet _unknownFields;
+
+  /// <summary>Field number for the "id" field.</summary>
+  public const int IdFieldNumber = 1;
+  private string id_ = "";
+
+  /// <summary>Field number for the "start_time" field.</summary>
+  public const int StartTimeFieldNumber = 2;
+  private long startTime_;
+
+  /// <summary>Field number for the "end_time" field.</summary>
+  public const int EndTimeFieldNumber = 3;
+  private long endTime_;
+
+  /// <summary>Field number for the "duration" field.</summary>
+  public const int DurationFieldNumber = 4;
+  private long duration_;
+
+  /// <summary>Field number for the "tab_id" field.</summary>
+  public const int TabIdFieldNumber = 5;
+  private int tabId_;
+
+  /// <summary>Field number for the "path" field.</summary>
+  public const int PathFieldNumber = 6;
+  private string path_ = "";
+
+  /// <summary>Field number for the "server_ip" field.</summary>
+  public const int ServerIpFieldNumber = 7;
+  private string serverIp_ = "";
+
+  /// <summary>Field number for the "active_time" field.</summary>
+  public const int ActiveTimeFieldNumber = 8;
+  private long activeTime_;
+
+  /// <summary>Field number for the "metrics" field.</summary>
+  public const int MetricsFieldNumber = 9;
+  private readonly pbc::RepeatedField<AdemPageRumMetric> metrics_ = new pbc::RepeatedField<AdemPageRumMetric>();
+
+  /// <summary>Field number for the "interactions" field.</summary>
+  public const int InteractionsFieldNumber = 10;
+  private readonly pbc::RepeatedField<AdemPageInteraction> interactions_ = new pbc::RepeatedField<AdemPageInteraction>();
+
+  /// <summary>Field number for the "resources" field.</summary>
+  public const int ResourcesFieldNumber = 11;
+  private readonly pbc::RepeatedField<AdemPageResource> resources_ = new pbc::RepeatedField<AdemPageResource>();
+
+  /// <summary>Field number for the "navigations" field.</summary>
+  public const int NavigationsFieldNumber = 12;
+  private readonly pbc::RepeatedField<AdemPageNavigation> navigations_ = new pbc::RepeatedField<AdemPageNavigation>();
+
+  /// <summary>Field number for the "errors" field.</summary>
+  public const int ErrorsFieldNumber = 13;
+  private readonly pbc::RepeatedField<AdemPageRequestError> errors_ = new pbc::RepeatedField<AdemPageRequestError>();
+
+  /// <summary>Field number for the "infrastructure" field.</summary>
+  public const int InfrastructureFieldNumber = 14;
+  private InfrastructureInfo infrastructure_;
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pb::MessageParser<AdemPageData> Parser
+  {
+    get { return _parser; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public static pbr::MessageDescriptor Descriptor
+  {
+      get { return global::BelneVan.Dem.Protobuf.browser_rum.BrowserRumReflection.Descriptor!.MessageTypes[13]; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  pbr::MessageDescriptor pb::IMessage.Descriptor => Descriptor;
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public AdemPageData()
+  {
+
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public AdemPageData(AdemPageData other) : this()
+  {
+    id_ = other.id_;
+    startTime_ = other.startTime_;
+    endTime_ = other.endTime_;
+    duration_ = other.duration_;
+    tabId_ = other.tabId_;
+    path_ = other.path_;
+    serverIp_ = other.serverIp_;
+    activeTime_ = other.activeTime_;
+    metrics_ = other.metrics_.Clone();
+    interactions_ = other.interactions_.Clone();
+    resources_ = other.resources_.Clone();
+    navigations_ = other.navigations_.Clone();
+    errors_ = other.errors_.Clone();
+    infrastructure_ = other.infrastructure_ != null ? other.infrastructure_.Clone() : null;
+    _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public AdemPageData Clone()
+  {
+    return new AdemPageData(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string Id
+  {
+    get { return id_; }
+    set
+    {
+      id_ = pb::ProtoPreconditions.CheckNotNull(value, nameof(value));
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public long StartTime
+  {
+    get { return startTime_; }
+    set
+    {
+      startTime_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public long EndTime
+  {
+    get { return endTime_; }
+    set
+    {
+      endTime_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public long Duration
+  {
+    get { return duration_; }
+    set
+    {
+      duration_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int TabId
+  {
+    get { return tabId_; }
+    set
+    {
+      tabId_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string Path
+  {
+    get { return path_; }
+    set
+    {
+      path_ = pb::ProtoPreconditions.CheckNotNull(value, nameof(value));
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public string ServerIp
+  {
+    get { return serverIp_; }
+    set
+    {
+      serverIp_ = pb::ProtoPreconditions.CheckNotNull(value, nameof(value));
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public long ActiveTime
+  {
+    get { return activeTime_; }
+    set
+    {
+      activeTime_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::RepeatedField<AdemPageRumMetric> Metrics
+  {
+    get { return metrics_; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::RepeatedField<AdemPageInteraction> Interactions
+  {
+    get { return interactions_; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::RepeatedField<AdemPageResource> Resources
+  {
+    get { return resources_; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::RepeatedField<AdemPageNavigation> Navigations
+  {
+    get { return navigations_; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public pbc::RepeatedField<AdemPageRequestError> Errors
+  {
+    get { return errors_; }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public InfrastructureInfo Infrastructure
+  {
+    get { return infrastructure_; }
+    set
+    {
+      infrastructure_ = value;
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override bool Equals(object other)
+  {
+    return Equals(other as AdemPageData);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public bool Equals(AdemPageData? other)
+  {
+    if (ReferenceEquals(other, null))
+    {
+      return false;
+    }
+    if (ReferenceEquals(other, this))
+    {
+      return true;
+    }
+    if (Id != other.Id) return false;
+    if (StartTime != other.StartTime) return false;
+    if (EndTime != other.EndTime) return false;
+    if (Duration != other.Duration) return false;
+    if (TabId != other.TabId) return false;
+    if (Path != other.Path) return false;
+    if (ServerIp != other.ServerIp) return false;
+    if (ActiveTime != other.ActiveTime) return false;
+    if(!metrics_.Equals(other.metrics_)) return false;
+    if(!interactions_.Equals(other.interactions_)) return false;
+    if(!resources_.Equals(other.resources_)) return false;
+    if(!navigations_.Equals(other.navigations_)) return false;
+    if(!errors_.Equals(other.errors_)) return false;
+    if (!object.Equals(Infrastructure, other.Infrastructure)) return false;
+    return Equals(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override int GetHashCode()
+  {
+    int hash = 1;
+    if (Id.Length != 0) hash ^= Id.GetHashCode();
+    if (StartTime != 0L) hash ^= StartTime.GetHashCode();
+    if (EndTime != 0L) hash ^= EndTime.GetHashCode();
+    if (Duration != 0L) hash ^= Duration.GetHashCode();
+    if (TabId != 0) hash ^= TabId.GetHashCode();
+    if (Path.Length != 0) hash ^= Path.GetHashCode();
+    if (ServerIp.Length != 0) hash ^= ServerIp.GetHashCode();
+    if (ActiveTime != 0L) hash ^= ActiveTime.GetHashCode();
+    hash ^= metrics_.GetHashCode();
+    hash ^= interactions_.GetHashCode();
+    hash ^= resources_.GetHashCode();
+    hash ^= navigations_.GetHashCode();
+    hash ^= errors_.GetHashCode();
+    if (infrastructure_ != null) hash ^= Infrastructure.GetHashCode();
+    if (_unknownFields != null)
+    {
+      hash ^= _unknownFields.GetHashCode();
+    }
+    return hash;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public override string ToString()
+  {
+    return pb::JsonFormatter.ToDiagnosticString(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void WriteTo(pb::CodedOutputStream output)
+  {
+    output.WriteRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalWriteTo(ref pb::WriteContext output)
+  {
+    if (Id.Length != 0)
+    {
+      output.WriteRawTag(10);
+      output.WriteString(Id);
+    }
+    if (StartTime != 0L)
+    {
+      output.WriteRawTag(16);
+      output.WriteInt64(StartTime);
+    }
+    if (EndTime != 0L)
+    {
+      output.WriteRawTag(24);
+      output.WriteInt64(EndTime);
+    }
+    if (Duration != 0L)
+    {
+      output.WriteRawTag(32);
+      output.WriteInt64(Duration);
+    }
+    if (TabId != 0)
+    {
+      output.WriteRawTag(40);
+      output.WriteInt32(TabId);
+    }
+    if (Path.Length != 0)
+    {
+      output.WriteRawTag(50);
+      output.WriteString(Path);
+    }
+    if (ServerIp.Length != 0)
+    {
+      output.WriteRawTag(58);
+      output.WriteString(ServerIp);
+    }
+    if (ActiveTime != 0L)
+    {
+      output.WriteRawTag(64);
+      output.WriteInt64(ActiveTime);
+    }
+    metrics_.WriteTo(ref output, _repeated_metrics_codec);
+    interactions_.WriteTo(ref output, _repeated_interactions_codec);
+    resources_.WriteTo(ref output, _repeated_resources_codec);
+    navigations_.WriteTo(ref output, _repeated_navigations_codec);
+    errors_.WriteTo(ref output, _repeated_errors_codec);
+    if (infrastructure_ != null)
+    {
+      output.WriteRawTag(114);
+      output.WriteMessage(Infrastructure);
+    }
+    if (_unknownFields != null)
+    {
+      _unknownFields.WriteTo(ref output);
+    }
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public int CalculateSize()
+  {
+    int size = 0;
+    if (Id.Length != 0)
+    {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Id);
+    }
+    if (StartTime != 0L)
+    {
+      size += 1 + pb::CodedOutputStream.ComputeInt64Size(StartTime);
+    }
+    if (EndTime != 0L)
+    {
+      size += 1 + pb::CodedOutputStream.ComputeInt64Size(EndTime);
+    }
+    if (Duration != 0L)
+    {
+      size += 1 + pb::CodedOutputStream.ComputeInt64Size(Duration);
+    }
+    if (TabId != 0)
+    {
+      size += 1 + pb::CodedOutputStream.ComputeInt32Size(TabId);
+    }
+    if (Path.Length != 0)
+    {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(Path);
+    }
+    if (ServerIp.Length != 0)
+    {
+      size += 1 + pb::CodedOutputStream.ComputeStringSize(ServerIp);
+    }
+    if (ActiveTime != 0L)
+    {
+      size += 1 + pb::CodedOutputStream.ComputeInt64Size(ActiveTime);
+    }
+    size += metrics_.CalculateSize(_repeated_metrics_codec);
+    size += interactions_.CalculateSize(_repeated_interactions_codec);
+    size += resources_.CalculateSize(_repeated_resources_codec);
+    size += navigations_.CalculateSize(_repeated_navigations_codec);
+    size += errors_.CalculateSize(_repeated_errors_codec);
+    if (infrastructure_ != null)
+    {
+      size += 1 + pb::CodedOutputStream.ComputeMessageSize(Infrastructure);
+    }
+    if (_unknownFields != null)
+    {
+      size += _unknownFields.CalculateSize();
+    }
+    return size;
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(AdemPageData other)
+  {
+    if (other == null)
+    {
+      return;
+    }
+    if (other.Id.Length != 0)
+    {
+      Id = other.Id;
+    }
+    if (other.StartTime != 0L)
+    {
+      StartTime = other.StartTime;
+    }
+    if (other.EndTime != 0L)
+    {
+      EndTime = other.EndTime;
+    }
+    if (other.Duration != 0L)
+    {
+      Duration = other.Duration;
+    }
+    if (other.TabId != 0)
+    {
+      TabId = other.TabId;
+    }
+    if (other.Path.Length != 0)
+    {
+      Path = other.Path;
+    }
+    if (other.ServerIp.Length != 0)
+    {
+      ServerIp = other.ServerIp;
+    }
+    if (other.ActiveTime != 0L)
+    {
+      ActiveTime = other.ActiveTime;
+    }
+    metrics_.Add(other.metrics_);
+    interactions_.Add(other.interactions_);
+    resources_.Add(other.resources_);
+    navigations_.Add(other.navigations_);
+    errors_.Add(other.errors_);
+    if (other.infrastructure_ != null)
+    {
+      if (infrastructure_ == null)
+      {
+          Infrastructure = new BelneVan.Dem.Protobuf.browser_rum.InfrastructureInfo();
+      }
+      Infrastructure.MergeFrom(other.Infrastructure);
+    }
+    _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  public void MergeFrom(pb::CodedInputStream input)
+  {
+    input.ReadRawMessage(this);
+  }
+
+  [global::System.Diagnostics.DebuggerNonUserCodeAttribute,
+   global::System.Runtime.CompilerServices.CompilerGenerated,
+   global::System.CodeDom.Compiler.GeneratedCode("protoc", null)]
+  void pb::IBufferMessage.InternalMergeFrom(ref pb::ParseContext input)
+  {
+    uint tag;
+    while ((tag = input.ReadTag()) != 0)
+    {
+      if ((tag & 7) == 4)
+      {
+        // Abort on any end group tag.
+        return;
+      }
+      switch(tag)
+      {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, ref input);
+            break;
+          case 10: {
+            Id = input.ReadString();
+            break;
+          }
+          case 16: {
+            StartTime = input.ReadInt64();
+            break;
+          }
+          case 24: {
+            EndTime = input.ReadInt64();
+            break;
+          }
+          case 32: {
+            Duration = input.ReadInt64();
+            break;
+          }
+          case 40: {
+            TabId = input.ReadInt32();
+            break;
+          }
+          case 50: {
+            Path = input.ReadString();
+            break;
+          }
+          case 58: {
+            ServerIp = input.ReadString();
+            break;
+          }
+          case 64: {
+            ActiveTime = input.ReadInt64();
+            break;
+          }
+          case 74: {
+            metrics_.AddEntriesFrom(ref input, _repeated_metrics_codec);
+            break;
+          }
+          case 82: {
+            interactions_.AddEntriesFrom(ref input, _repeated_interactions_codec);
+            break;
+          }
+          case 90: {
+            resources_.AddEntriesFrom(ref input, _repeated_resources_codec);
+            break;
+          }
+          case 98: {
+            navigations_.AddEntriesFrom(ref input, _repeated_navigations_codec);
+            break;
+          }
+          case 106: {
+            errors_.AddEntriesFrom(ref input, _repeated_errors_codec);
+            break;
+          }
+          case 114: {
+            if (infrastructure_ == null)
+            {
+                Infrastructure = new BelneVan.Dem.Protobuf.browser_rum.InfrastructureInfo();
+            }
+            input.ReadMessage(Infrastructure);
+            break;
+          }
+      }
+    }
+  }
+
+  private static readonly pb::MessageParser<AdemPageData> _parser = new pb::MessageParser<AdemPageData>(() => new AdemPageData());
+  private static readonly pb::FieldCodec<AdemPageRumMetric> _repeated_metrics_codec
+      = pb::FieldCodec.ForMessage(74, global::BelneVan.Dem.Protobuf.browser_rum.AdemPageRumMetric.Parser);
+  private static readonly pb::FieldCodec<global::BelneVan.Dem.Protobuf.browser_rum.AdemPageInteraction> _repeated_interactions_codec
+      = pb::FieldCodec.ForMessage(82, global::BelneVan.Dem.Protobuf.browser_rum.AdemPageInteraction.Parser);
+  private static readonly pb::FieldCodec<global::BelneVan.Dem.Protobuf.browser_rum.AdemPageResource> _repeated_resources_codec
+      = pb::FieldCodec.ForMessage(90, global::BelneVan.Dem.Protobuf.browser_rum.AdemPageResource.Parser);
+  private static readonly pb::FieldCodec<global::BelneVan.Dem.Protobuf.browser_rum.AdemPageNavigation> _repeated_navigations_codec
+      = pb::FieldCodec.ForMessage(98, global::BelneVan.Dem.Protobuf.browser_rum.AdemPageNavigation.Parser);
+  private static readonly pb::FieldCodec<global::BelneVan.Dem.Protobuf.browser_rum.AdemPageRequestError> _repeated_errors_codec
+      = pb::FieldCodec.ForMessage(106, global::BelneVan.Dem.Protobuf.browser_rum.AdemPageRequestError.Parser);
+}
 
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class AdemSessionData : pb::IMessage<AdemSessionData>
