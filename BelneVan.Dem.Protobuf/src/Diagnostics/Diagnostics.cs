@@ -11,7 +11,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 using Google.Protobuf;
 using System.Diagnostics;
-using System.Diagnostics.CodeAnalysis;
 namespace BelneVan.Dem.Protobuf.Diagnostics {
 
   /// <summary>Holder for reflection information generated from agents/diagnostics.proto</summary>
@@ -175,17 +174,17 @@ public sealed class DiagnosticRequest : global::Google.Protobuf.IMessage<global:
 
 			public override int GetHashCode()
 			{
-				int num = 1;
+				int hash = 1;
 				if (HasTimestamp)
 				{
-					num ^= Timestamp.GetHashCode();
+					hash ^= Timestamp.GetHashCode();
 				}
-				num ^= diagnostics_.GetHashCode();
+				hash ^= diagnostics_.GetHashCode();
 				if (_unknownFields != null)
 				{
-					num ^= _unknownFields.GetHashCode();
+					hash ^= _unknownFields.GetHashCode();
 				}
-				return num;
+				return hash;
 			}
 
 			public override string ToString()
@@ -214,17 +213,17 @@ public sealed class DiagnosticRequest : global::Google.Protobuf.IMessage<global:
 
 			public int CalculateSize()
 			{
-				int num = 0;
+				int size = 0;
 				if (HasTimestamp)
 				{
-					num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeStringSize(Timestamp);
+					size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeStringSize(Timestamp);
 				}
-				num += diagnostics_.CalculateSize(_repeated_diagnostics_codec);
+				size += diagnostics_.CalculateSize(_repeated_diagnostics_codec);
 				if (_unknownFields != null)
 				{
-					num += _unknownFields.CalculateSize();
+					size += _unknownFields.CalculateSize();
 				}
-				return num;
+				return size;
 			}
 
 			public void MergeFrom(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.SingleCollection other)
@@ -248,14 +247,14 @@ public sealed class DiagnosticRequest : global::Google.Protobuf.IMessage<global:
 
 			void global::Google.Protobuf.IBufferMessage.InternalMergeFrom(ref global::Google.Protobuf.ParseContext input)
 			{
-				uint num;
-				while ((num = input.ReadTag()) != 0)
+				uint tag;
+				while ((tag = input.ReadTag()) != 0)
 				{
-					if ((num & 7u) == 4)
+					if ((tag & 7u) == 4)
 					{
 						break;
 					}
-					switch (num)
+					switch (tag)
 					{
 					case 10u:
 						Timestamp = input.ReadString();
@@ -404,25 +403,25 @@ public sealed class DiagnosticRequest : global::Google.Protobuf.IMessage<global:
 
 			public override int GetHashCode()
 			{
-				int num = 1;
+				int hash = 1;
 				if (HasStartTimestamp)
 				{
-					num ^= StartTimestamp.GetHashCode();
+					hash ^= StartTimestamp.GetHashCode();
 				}
 				if (EndTimestamp.Length != 0)
 				{
-					num ^= EndTimestamp.GetHashCode();
+					hash ^= EndTimestamp.GetHashCode();
 				}
 				if (Interval.Length != 0)
 				{
-					num ^= Interval.GetHashCode();
+					hash ^= Interval.GetHashCode();
 				}
-				num ^= diagnostics_.GetHashCode();
+				hash ^= diagnostics_.GetHashCode();
 				if (_unknownFields != null)
 				{
-					num ^= _unknownFields.GetHashCode();
+					hash ^= _unknownFields.GetHashCode();
 				}
-				return num;
+				return hash;
 			}
 
 			public override string ToString()
@@ -461,25 +460,25 @@ public sealed class DiagnosticRequest : global::Google.Protobuf.IMessage<global:
 
 			public int CalculateSize()
 			{
-				int num = 0;
+				int size = 0;
 				if (HasStartTimestamp)
 				{
-					num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeStringSize(StartTimestamp);
+					size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeStringSize(StartTimestamp);
 				}
 				if (EndTimestamp.Length != 0)
 				{
-					num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeStringSize(EndTimestamp);
+					size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeStringSize(EndTimestamp);
 				}
 				if (Interval.Length != 0)
 				{
-					num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeStringSize(Interval);
+					size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeStringSize(Interval);
 				}
-				num += diagnostics_.CalculateSize(_repeated_diagnostics_codec);
+				size += diagnostics_.CalculateSize(_repeated_diagnostics_codec);
 				if (_unknownFields != null)
 				{
-					num += _unknownFields.CalculateSize();
+					size += _unknownFields.CalculateSize();
 				}
-				return num;
+				return size;
 			}
 
 			public void MergeFrom(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.Types.PeriodicCollection other)
@@ -511,14 +510,14 @@ public sealed class DiagnosticRequest : global::Google.Protobuf.IMessage<global:
 
 			void global::Google.Protobuf.IBufferMessage.InternalMergeFrom(ref global::Google.Protobuf.ParseContext input)
 			{
-				uint num;
-				while ((num = input.ReadTag()) != 0)
+				uint tag;
+				while ((tag = input.ReadTag()) != 0)
 				{
-					if ((num & 7u) == 4)
+					if ((tag & 7u) == 4)
 					{
 						break;
 					}
-					switch (num)
+					switch (tag)
 					{
 					case 10u:
 						StartTimestamp = input.ReadString();
@@ -713,29 +712,29 @@ public sealed class DiagnosticRequest : global::Google.Protobuf.IMessage<global:
 
 	public override int GetHashCode()
 	{
-		int num = 1;
+		int hash = 1;
 		if (RequestId.Length != 0)
 		{
-			num ^= RequestId.GetHashCode();
+			hash ^= RequestId.GetHashCode();
 		}
 		if (collectionTypeCase_ == global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.SingleCollection)
 		{
-			num ^= SingleCollection.GetHashCode();
+			hash ^= SingleCollection.GetHashCode();
 		}
 		if (collectionTypeCase_ == global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.PeriodicCollection)
 		{
-			num ^= PeriodicCollection.GetHashCode();
+			hash ^= PeriodicCollection.GetHashCode();
 		}
 		if (MaximumResponseSize != 0)
 		{
-			num ^= MaximumResponseSize.GetHashCode();
+			hash ^= MaximumResponseSize.GetHashCode();
 		}
-		num ^= (int)collectionTypeCase_;
+		hash ^= (int)collectionTypeCase_;
 		if (_unknownFields != null)
 		{
-			num ^= _unknownFields.GetHashCode();
+			hash ^= _unknownFields.GetHashCode();
 		}
-		return num;
+		return hash;
 	}
 
 	public override string ToString()
@@ -778,28 +777,28 @@ public sealed class DiagnosticRequest : global::Google.Protobuf.IMessage<global:
 
 	public int CalculateSize()
 	{
-		int num = 0;
+		int size = 0;
 		if (RequestId.Length != 0)
 		{
-			num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeStringSize(RequestId);
+			size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeStringSize(RequestId);
 		}
 		if (collectionTypeCase_ == global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.SingleCollection)
 		{
-			num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(SingleCollection);
+			size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(SingleCollection);
 		}
 		if (collectionTypeCase_ == global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest.CollectionTypeOneofCase.PeriodicCollection)
 		{
-			num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(PeriodicCollection);
+			size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeMessageSize(PeriodicCollection);
 		}
 		if (MaximumResponseSize != 0)
 		{
-			num += 1 + global::Google.Protobuf.CodedOutputStream.ComputeUInt64Size(MaximumResponseSize);
+			size += 1 + global::Google.Protobuf.CodedOutputStream.ComputeUInt64Size(MaximumResponseSize);
 		}
 		if (_unknownFields != null)
 		{
-			num += _unknownFields.CalculateSize();
+			size += _unknownFields.CalculateSize();
 		}
-		return num;
+		return size;
 	}
 
 	public void MergeFrom(global::BelneVan.Dem.Protobuf.Diagnostics.DiagnosticRequest other)
@@ -843,14 +842,14 @@ public sealed class DiagnosticRequest : global::Google.Protobuf.IMessage<global:
 
 	void global::Google.Protobuf.IBufferMessage.InternalMergeFrom(ref global::Google.Protobuf.ParseContext input)
 	{
-		uint num;
-		while ((num = input.ReadTag()) != 0)
+		uint tag;
+		while ((tag = input.ReadTag()) != 0)
 		{
-			if ((num & 7u) == 4)
+			if ((tag & 7u) == 4)
 			{
 				break;
 			}
-			switch (num)
+			switch (tag)
 			{
 			case 10u:
 				RequestId = input.ReadString();
