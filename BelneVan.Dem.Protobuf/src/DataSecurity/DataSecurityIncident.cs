@@ -11,7 +11,6 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 using Google.Protobuf;
 using Google.Protobuf.Reflection;
-using System.Diagnostics.CodeAnalysis;
 namespace BelneVan.Dem.Protobuf.DataSecurity {
 
     /// <summary>Holder for reflection information generated from agents/data_security_incident.proto</summary>

@@ -10,7 +10,7 @@ namespace Program.Tests.DemProtobuf;
 
 public class DemMessagesTests
 {
-    // Every XxxReflection class of the assembly: first-commit, committed (.2.cs) and generated at build.
+    // Every XxxReflection class of the assembly, committed or generated at build.
     public static TheoryData<string> ReflectionClasses => new(typeof(Poll).Assembly.GetTypes()
         .Where(t => t.Name.EndsWith("Reflection") && t.GetProperty("Descriptor") != null).Select(t => t.FullName!));
 
