@@ -88,7 +88,7 @@ internal sealed class AnalyticEngine
     private async void OnConfigurationReceived(object? sender, ConfigurationReceivedEventArgs args)
     {
         var configuration = args.Configuration;
-        if (configuration == null!)
+        if (configuration == null)
         {
             return;
         }
@@ -187,7 +187,7 @@ internal sealed class AnalyticEngine
     private async void OnAnalyticSampleReceived(object? sender, AnalyticSampleReceivedEventArgs args)
     {
         var sample = args.Sample;
-        if (sample == null!)
+        if (sample == null)
         {
             return;
         }
@@ -209,7 +209,7 @@ internal sealed class AnalyticEngine
         try
         {
             var measurement = Measure(sample);
-            if (measurement != null!)
+            if (measurement != null)
             {
                 await Store(Settings, measurement);
                 await ProcessIncidents(measurement);
@@ -229,7 +229,7 @@ internal sealed class AnalyticEngine
         Agent.ReplyNotificationRequest(new NotificationResponse { LastNotificationTimes = new(lastUpdateTimes) });
     }
 
-    private async void OnShutDownRequestReceived(object? send, ShutDownRequestReceivedEventArgs args)
+    private async void OnShutDownRequestReceived(object? sender, ShutDownRequestReceivedEventArgs args)
     {
         Logger.LogInformation("{name} processing shut-down request.", Name);
 
@@ -327,10 +327,10 @@ internal sealed class AnalyticEngine
         var analysers = this.analysers;
         var config = incidentConfig;
 
-        if (analysers.Length == 0 || config == null!)
+        if (analysers.Length == 0 || config == null)
         {
             Logger.LogDebug("{name} skipping incident processing: analysers={count}, incidentConfig={hasConfig}", 
-                Name, analysers.Length, config != null!);
+                Name, analysers.Length, config != null);
             return;
         }
         
@@ -365,7 +365,7 @@ internal sealed class AnalyticEngine
     private bool CanRaiseForAnalyser(Analyser analyser, DateTime timestamp)
     {
         var nts = notificationTimeSet;
-        if (nts == null!)
+        if (nts == null)
         {
             Logger.LogDebug("{name} no notification time set loaded, allowing incident from {analyser}", Name, analyser.Name);
             return true;
@@ -391,7 +391,7 @@ internal sealed class AnalyticEngine
         try
         {
             var nts = notificationTimeSet;
-            if (nts == null!)
+            if (nts == null)
             {
                 return;
             }
@@ -403,8 +403,8 @@ internal sealed class AnalyticEngine
                 notifier: analyser.Name,
                 message: string.Empty,
                 category: AnalyticNotificationCategoryType.CATEGORY_FIXED,
-                before: null!,
-                after: null!,
+                before: null,
+                after: null,
                 disposition: AnalyticNotificationDisposition.DISPOSITION_EXPIRED);
             
             nts.UpdateLastNotificationTime(notification);

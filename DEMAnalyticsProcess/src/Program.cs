@@ -109,9 +109,9 @@ internal class Program
                 services.AddTransient(_ => new WindowsAgentProxy.Options(pipeName));
                 services.AddTransient(_ => new AnalyticServer.Options(pipeName));
                 services.AddSingleton<SignificantEventMonitor>();
-                services.AddTransient(by =>
+                services.AddTransient(provider =>
                 {
-                    var settings = by.GetRequiredService<RuntimeSettings>();
+                    var settings = provider.GetRequiredService<RuntimeSettings>();
                     return new SignificantEventMonitor.MonitorOptions
                     {
                         RegistryHive = settings.RegistryHive
@@ -227,13 +227,12 @@ internal class Program
     {
         AdjustSqlitePermissions();
 
-        var settings = new RuntimeSettings(
+        return new RuntimeSettings(
             RegistryHive.LocalMachine,
             $"Data Source={AnalyticsSqliteFilePath}",
             TimeSpan.FromHours(3),
             "self-serve-configuration.json"
         );
-        return settings;
     }
 
     /// <summary>
