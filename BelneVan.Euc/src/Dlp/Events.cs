@@ -5,6 +5,7 @@
 #pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
 
+using Google.Protobuf.Reflection;
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
@@ -38,6 +39,18 @@ namespace BelneVan.Euc.Dlp {
     #endregion
 
   }
+  #region Enums
+  public enum DlpEventType
+  {
+    [OriginalName("DLP_EVENT_TYPE_UNSPECIFIED")] Unspecified = 0,
+    [OriginalName("DLP_EVENT_TYPE_NETWORK_SENSITIVE_FILE")] NetworkSensitiveFile = 1,
+    [OriginalName("DLP_EVENT_TYPE_NETWORK_SENSITIVE_NON_FILE")] NetworkSensitiveNonFile = 2,
+    [OriginalName("DLP_EVENT_TYPE_ENDPOINT_FILE_TRANSFER_TO_PERIPHERAL")] EndpointFileTransferToPeripheral = 3,
+    [OriginalName("DLP_EVENT_TYPE_PERIPHERAL_CONTROL")] PeripheralControl = 4,
+  }
+
+  #endregion
+
 }
 
 #endregion Designer generated code

@@ -5,6 +5,7 @@
 #pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
 
+using Google.Protobuf.Reflection;
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
@@ -40,6 +41,20 @@ namespace BelneVan.Euc.Adem {
     #endregion
 
   }
+  #region Enums
+  public enum AdemEventType
+  {
+    [OriginalName("ADEM_EVENT_TYPE_UNSPECIFIED")] Unspecified = 0,
+    [OriginalName("ADEM_EVENT_TYPE_HIGH_CPU")] HighCpu = 1000,
+    [OriginalName("ADEM_EVENT_TYPE_HIGH_MEMORY")] HighMemory = 1001,
+    [OriginalName("ADEM_EVENT_TYPE_WIFI_SIGNAL_DEGRADATION")] WifiSignalDegradation = 1010,
+    [OriginalName("ADEM_EVENT_TYPE_WIFI_DISCONNECTED")] WifiDisconnected = 1012,
+    [OriginalName("ADEM_EVENT_TYPE_WIFI_SIGNAL_DEGRADATION_SSID_CHANGE")] WifiSignalDegradationSsidChange = 1013,
+    [OriginalName("ADEM_EVENT_TYPE_INTERNET_DISCONNECTED")] InternetDisconnected = 1020,
+  }
+
+  #endregion
+
 }
 
 #endregion Designer generated code
