@@ -5,6 +5,7 @@
 #pragma warning disable 1591, 0612, 3021, 8981
 #region Designer generated code
 
+using Google.Protobuf.Reflection;
 using pb = global::Google.Protobuf;
 using pbc = global::Google.Protobuf.Collections;
 using pbr = global::Google.Protobuf.Reflection;
@@ -116,6 +117,39 @@ namespace BelneVan.Euc {
     #endregion
 
   }
+  #region Enums
+  public enum ExemptionGrantMode
+  {
+    [OriginalName("EXEMPTION_GRANT_MODE_UNSPECIFIED")] Unspecified = 0,
+    [OriginalName("EXEMPTION_GRANT_MODE_AUTO")] Auto = 1,
+    [OriginalName("EXEMPTION_GRANT_MODE_APPROVAL_REQUIRED")] ApprovalRequired = 2,
+  }
+
+  public enum Locale
+  {
+    [OriginalName("LOCALE_UNSPECIFIED")] Unspecified = 0,
+    [OriginalName("LOCALE_EN_US")] EnUs = 1,
+    [OriginalName("LOCALE_ZH_CN")] ZhCn = 2,
+    [OriginalName("LOCALE_ZH_TW")] ZhTw = 3,
+    [OriginalName("LOCALE_NL_NL")] NlNl = 4,
+    [OriginalName("LOCALE_FR_FR")] FrFr = 5,
+    [OriginalName("LOCALE_DE_DE")] DeDe = 6,
+    [OriginalName("LOCALE_JA_JP")] JaJp = 7,
+    [OriginalName("LOCALE_PT_BR")] PtBr = 8,
+    [OriginalName("LOCALE_PT_PT")] PtPt = 9,
+    [OriginalName("LOCALE_RU_RU")] RuRu = 10,
+    [OriginalName("LOCALE_ES_ES")] EsEs = 11,
+    [OriginalName("LOCALE_ES_419")] Es419 = 12,
+    [OriginalName("LOCALE_IT_IT")] ItIt = 13,
+    [OriginalName("LOCALE_ID_ID")] IdId = 14,
+    [OriginalName("LOCALE_KO_KR")] KoKr = 15,
+    [OriginalName("LOCALE_TR_TR")] TrTr = 16,
+    [OriginalName("LOCALE_TH_TH")] ThTh = 17,
+    [OriginalName("LOCALE_VI_VN")] ViVn = 18,
+  }
+
+  #endregion
+
   #region Messages
   [global::System.Diagnostics.DebuggerDisplayAttribute("{ToString(),nq}")]
   public sealed partial class NotificationTemplate : pb::IMessage<NotificationTemplate>
